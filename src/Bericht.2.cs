@@ -172,7 +172,7 @@ namespace TELLAREX
                     {
                         // Rooms of type "leer" are placeholders and produce no row, so row numbers
                         // in the report can skip values.
-                        if (raum.raumtyp != TELLAREX.Lüftungsgerät.Raumtyp.leer)
+                        if (raum.raumtyp != TELLAREX.Lüftungsgerät.Raumtyp.undef)
                         {
                             // Only this first cell gets the 25 value, so each room row is at least
                             // as tall as that value.
@@ -332,7 +332,7 @@ namespace TELLAREX
 
                     foreach (TELLAREX.Auslegungsdaten.Raum raum in etage.raeume)
                     {
-                        if (raum.raumtyp != TELLAREX.Lüftungsgerät.Raumtyp.leer)
+                        if (raum.raumtyp != TELLAREX.Lüftungsgerät.Raumtyp.undef)
                         {
                             table_Tab.AddCell(Zelle_AlignMitte(raum.nr, schwarzeSchrift(FONTSIZE), mitRahmen, 0));                           
                             table_Tab.AddCell(GeneralMethods.fuegeIconZurLuftartHinzu_Bericht(raum, Zelle_AlignMitte("", schwarzeSchrift(FONTSIZE), mitRahmen, 0), Tellarex.geraetedaten.IstGrundgeraet(TELLAREX.Lüftungsgerät.Grundgeraet.PushPull)));

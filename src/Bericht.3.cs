@@ -154,7 +154,7 @@ namespace TELLAREX
                             else
                             {
                                 // Ventilanschlusswinkel
-                                if (raum.ventilanschlusswinkel != Lüftungsgerät.Ventilanschlusswinkel.undef)
+                                if (raum.ventilanschlusswinkel != Lüftungsgerät.Anschlusswinkel.undef)
                                 {
                                     pTabLuftEtage.AddCell(Zelle_AlignMitte(EnumHelper.GetUebersetzungsText(raum.ventilanschlusswinkel), schwarzeSchrift(this.FONTSIZE), mitRahmen, 0f));
                                 }

@@ -30,7 +30,7 @@ namespace TELLAREX
             tabelleWarnhinweise.WidthPercentage = 100;
             tabelleWarnhinweise.SetWidths(new float[] { 1, 9 });
             tabelleWarnhinweise.SpacingAfter = 25;
-            tabelleWarnhinweise.AddCell(Zelle_Achtung(roteSchrift(60),dokumentTabellenRaenderSichtbar,anzZeilenAchtung:1) );
+            tabelleWarnhinweise.AddCell(Zelle_Achtung(roteSchrift(60),dokumentTabellenRaenderSichtbar,anzRowspan:1) );
             tabelleWarnhinweise.AddCell(Zelle_AlignLinks(WoUeb.gibText(704, "Damit das Lüftungssystem gut funktioniert, ist die Überströmung vom Zuluftraum hin zum Abluftraum sicherzustellen.")
                                                         + "\r\n\r\n" + WoUeb.gibText(705, "Dafür sind die Türblätter zu kürzen oder Überströmelemente einzubauen!"),
                                                         schwarzeSchrift(12), dokumentTabellenRaenderSichtbar));
@@ -170,7 +170,7 @@ namespace TELLAREX
                 tabelleWarnhinweise.WidthPercentage = 100;
                 tabelleWarnhinweise.SetWidths(new float[] { 1, 9 });
                 tabelleWarnhinweise.SpacingAfter = 25;
-                tabelleWarnhinweise.AddCell(Zelle_Achtung(roteSchrift(60),dokumentTabellenRaenderSichtbar,anzZeilenAchtung:1) );
+                tabelleWarnhinweise.AddCell(Zelle_Achtung(roteSchrift(60),dokumentTabellenRaenderSichtbar,anzRowspan:1) );
                 tabelleWarnhinweise.AddCell(Zelle_AlignLinks(WoUeb.gibText(628,"Raumluftabhängige Feuerstätten, offene Kamine oder Kaminöfen, sind in Verbindung mit kontrollierter Wohnraumlüftung ohne Zusatzmaßnahmen nicht zulässig."), 
                                                             schwarzeSchrift(12), dokumentTabellenRaenderSichtbar));
                 doc.Add(tabelleWarnhinweise);
@@ -198,7 +198,7 @@ namespace TELLAREX
                 // The warning icon takes one row per note, so it sits beside all notes. This
                 // relies on the table having exactly two columns, with one text cell added per
                 // note.
-                tabelleHinweisen.AddCell(Zelle_Achtung(roteSchrift(60), dokumentTabellenRaenderSichtbar, anzZeilenAchtung: Tellarex.projektdaten.projektbeschreibung.Count));
+                tabelleHinweisen.AddCell(Zelle_Achtung(roteSchrift(60), dokumentTabellenRaenderSichtbar, anzRowspan: Tellarex.projektdaten.projektbeschreibung.Count));
                 // Only the first note is checked for Cyrillic letters. If it has any, the whole
                 // notes table is set in the Russian report font.
                 if (System.Text.RegularExpressions.Regex.IsMatch(Tellarex.projektdaten.projektbeschreibung[0], @"\p{IsCyrillic}"))

@@ -29,7 +29,7 @@ namespace TELLAREX
             AUL_Wand = false;
             PdfPCell zelle = null;
             //Dach FOL
-            if ((Tellarex.geraetedaten.außenluft.art == Lüftungsgerät.Durchbruch.Flachdach) || (Tellarex.geraetedaten.außenluft.art == Lüftungsgerät.Durchbruch.Steildach_über_First))
+            if ((Tellarex.geraetedaten.außenluft.art == Lüftungsgerät.Durchbruch.Flachdach) || (Tellarex.geraetedaten.außenluft.art == Lüftungsgerät.Durchbruch.Spitzdach))
             {
                 // Flat roof and steep roof over the ridge are both drawn as a roof opening. Any
                 // other opening type sets neither the roof flag nor the wall flag.
@@ -40,7 +40,7 @@ namespace TELLAREX
                 AUL_Wand = true;
             }
 
-            if ((Tellarex.geraetedaten.fortluft.art == Lüftungsgerät.Durchbruch.Flachdach) || (Tellarex.geraetedaten.fortluft.art == Lüftungsgerät.Durchbruch.Steildach_über_First))
+            if ((Tellarex.geraetedaten.fortluft.art == Lüftungsgerät.Durchbruch.Flachdach) || (Tellarex.geraetedaten.fortluft.art == Lüftungsgerät.Durchbruch.Spitzdach))
             {
                 FOL_Dach = true;
             }
@@ -656,7 +656,7 @@ namespace TELLAREX
         {
             PdfPCell zelle = Zelle_AlignMitte("", schwarzeSchrift(9), mitRahmen, 10);
             zelle.Colspan = 10;
-            zelle.BackgroundColor = BaseColor.LIGHT_GRAY;
+            zelle.BackgroundColor = new BaseColor(192, 192, 192);
             tabelle.AddCell(zelle);
         }
 

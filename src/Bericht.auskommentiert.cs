@@ -3,8 +3,6 @@ using System.Drawing.Imaging;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TELLAREX.Lüftungsgerät;
-using TELLAREX.Auslegungsdaten.Interfaces;
-using TELLAREX.Auslegungsdaten.Interfaces.HelperClasses;
 
 namespace TELLAREX
 {

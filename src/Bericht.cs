@@ -2,7 +2,6 @@ using System.Drawing.Imaging;
 using System.Linq;
 using TELLAREX.Auslegungsdaten;
 using TELLAREX.Lüftungsgerät;
-using TELLAREX.Luftmengen;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Newtonsoft.Json;
@@ -15,7 +14,6 @@ using System.IO;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using iTextSharpExtensions;
 
 namespace TELLAREX
 {
@@ -178,7 +176,7 @@ namespace TELLAREX
 
     private void setzeBerichtsschriftFuerUngarn()
     {
-        defaultFont = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP852, BaseFont.EMBEDDED);
+        defaultFont = BaseFont.CreateFont(BaseFont.HELVETICA, "Cp852", BaseFont.EMBEDDED);
         FONTSIZE = FONTSIZE_standard;
         FONTSIZE_HEADLINE = FONTSIZE_Headline_standard;
     }
@@ -442,7 +440,7 @@ namespace TELLAREX
             new StreamWriter(pfad + "_").BaseStream);
 
         //Bericht als PDF 1.5
-        pdfwriter.SetPdfVersion(PdfWriter.PDF_VERSION_1_5);
+        pdfwriter.SetPdfVersion(PdfWriter.PdfVersion15);
 
         pdfwriter.PageEvent = new TELLAREXPageEvents(WoUeb, Tellarex, neutralHalten);
 

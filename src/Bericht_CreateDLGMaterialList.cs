@@ -48,7 +48,7 @@ namespace TELLAREX
                     vnr = Zelle_AlignMitte_RowSpan2(abluft.parent.raumbezeichnung + " " + abluft.parent.raumbezeichnungZusatz + "\r\n"
                         + WoUeb.gibText(512, "VNr") + ": " + abluft.nr + schlauchzusatz, schwarzeSchrift(schriftgroesse), mitRahmen, 20);
                 else
-                    vnr = Zelle_AlignMitte_RowSpan2(TELLAREX.Lüftungsgerät.EnumHelper.GetUebersetzungsText(abluft.parent.raumtyp) + "\r\n"
+                    vnr = Zelle_AlignMitte_RowSpan2(TELLAREX.EnumHelper.GetUebersetzungsText(abluft.parent.raumtyp) + "\r\n"
                         + WoUeb.gibText(512, "VNr") + ": " + abluft.nr + schlauchzusatz, schwarzeSchrift(schriftgroesse), mitRahmen,20);
 
                 luftmenge = Zelle_AlignMitte_RowSpan2(abluft.luftmenge.ToString() + "\r\nm³/h", schwarzeSchrift(schriftgroesse), mitRahmen, 20);
@@ -98,7 +98,7 @@ namespace TELLAREX
                     vnr = Zelle_AlignMitte_RowSpan2(zuluft.parent.raumbezeichnung + " " + zuluft.parent.raumbezeichnungZusatz + "\r\n"
                         + WoUeb.gibText(512, "VNr") + ": " + zuluft.nr + schlauchzusatz, schwarzeSchrift(schriftgroesse), mitRahmen, 20);
                 else
-                    vnr = Zelle_AlignMitte_RowSpan2(TELLAREX.Lüftungsgerät.EnumHelper.GetUebersetzungsText(zuluft.parent.raumtyp) + "\r\n"
+                    vnr = Zelle_AlignMitte_RowSpan2(TELLAREX.EnumHelper.GetUebersetzungsText(zuluft.parent.raumtyp) + "\r\n"
                         + WoUeb.gibText(512, "VNr") + ": " + zuluft.nr + schlauchzusatz, schwarzeSchrift(schriftgroesse), mitRahmen,20);
 
                 luftmenge = Zelle_AlignMitte_RowSpan2(zuluft.luftmenge.ToString() + "\r\nm³/h", schwarzeSchrift(schriftgroesse), mitRahmen, 20);
@@ -313,7 +313,7 @@ namespace TELLAREX
                 if (gefunden != null)
                 {
                     Single preis;
-                    String pid = gefunden.pid;
+                    int pid = gefunden.pid;
                     String preisangabe = WoPl.gibPreis(pid);
 
                     preis = WoPl.preisAnpassen(preisangabe);
@@ -425,7 +425,7 @@ namespace TELLAREX
             // The commissioning service is a single row with no row span, added after all
             // materials under the next position number. Its article number is "00" followed by the
             // enum value.
-            if (Tellarex.geraetedaten.inbetriebnahme != Lüftungsgerät.Inbetriebnahme.ohneInbetriebnahme)
+            if (Tellarex.geraetedaten.inbetriebnahme != Lüftungsgerät.Inbetriebnahme.keine)
             {
                 int schriftgroesse = 10;
                 Lüftungsgerät.Inbetriebnahme inb = Tellarex.geraetedaten.inbetriebnahme;
@@ -436,9 +436,9 @@ namespace TELLAREX
                 cell1.PaddingRight = 2;
                 tabelle_Matrialliste.AddCell(cell1);
 
-                tabelle_Matrialliste.AddCell(Zelle_AlignMitte(jsonLG.ermittleArtikelnummerAusLaenderpoolAnhandDeutscherArtnr("00" + Lüftungsgerät.EnumHelper.GetWertVonEnum(inb)), schwarzeSchrift(schriftgroesse), mitRahmen));
+                tabelle_Matrialliste.AddCell(Zelle_AlignMitte(jsonLG.ermittleArtikelnummerAusLaenderpoolAnhandDeutscherArtnr("00" + EnumHelper.GetWertVonEnum(inb)), schwarzeSchrift(schriftgroesse), mitRahmen));
                 tabelle_Matrialliste.AddCell(Zelle_ArtikelBild("0000000", mitRahmen));
-                tabelle_Matrialliste.AddCell(Zelle_AlignLinks(Lüftungsgerät.EnumHelper.GetUebersetzungsText(inb), schwarzeSchrift(schriftgroesse), mitRahmen));
+                tabelle_Matrialliste.AddCell(Zelle_AlignLinks(EnumHelper.GetUebersetzungsText(inb), schwarzeSchrift(schriftgroesse), mitRahmen));
 
                 Single preis = 0.0f;
 
@@ -447,15 +447,15 @@ namespace TELLAREX
                 switch (inb)
                 {
                     case Lüftungsgerät.Inbetriebnahme.ohneEinregulierung:
-                        gefunden = jsonLG.sucheMaterialPreisZuordnung("00" + Lüftungsgerät.EnumHelper.GetWertVonEnum(Lüftungsgerät.Inbetriebnahme.ohneEinregulierung));
-                        String pid1 = gefunden.pid;
+                        gefunden = jsonLG.sucheMaterialPreisZuordnung("00" + EnumHelper.GetWertVonEnum(Lüftungsgerät.Inbetriebnahme.ohneEinregulierung));
+                        int pid1 = gefunden.pid;
                         String preisangabe1 = WoPl.gibPreis(pid1);
 
                         preis = WoPl.preisAnpassen(preisangabe1);
                         break;
                     case Lüftungsgerät.Inbetriebnahme.mitEinregulierung:
-                        gefunden = jsonLG.sucheMaterialPreisZuordnung("00" + Lüftungsgerät.EnumHelper.GetWertVonEnum(Lüftungsgerät.Inbetriebnahme.mitEinregulierung));
-                        String pid2 = gefunden.pid;
+                        gefunden = jsonLG.sucheMaterialPreisZuordnung("00" + EnumHelper.GetWertVonEnum(Lüftungsgerät.Inbetriebnahme.mitEinregulierung));
+                        int pid2 = gefunden.pid;
                         String preisangabe2 = WoPl.gibPreis(pid2);
 
                         preis = WoPl.preisAnpassen(preisangabe2);
@@ -482,18 +482,18 @@ namespace TELLAREX
             {
                 // Despite its name, mwStSatz holds the VAT amount, not the rate. German VAT is the
                 // default, and only es_ES, it_IT and el_GR replace it. ru_RU sets it to 0.
-                double mwStSatz = gesamtpreis * Lüftungsgerät.EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._de);
+                double mwStSatz = gesamtpreis * EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._de);
                 if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.es_ES)
                 {
-                    mwStSatz = gesamtpreis * Lüftungsgerät.EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._es);
+                    mwStSatz = gesamtpreis * EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._es);
                 }
                 else if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.it_IT)
                 {
-                    mwStSatz = gesamtpreis * Lüftungsgerät.EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._it);
+                    mwStSatz = gesamtpreis * EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._it);
                 }
                 else if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.el_GR)
                 {
-                    mwStSatz = gesamtpreis * Lüftungsgerät.EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._gr);
+                    mwStSatz = gesamtpreis * EnumHelper.GetMwSt(Lüftungsgerät.MwStFuerLaender._gr);
                 }
                 else if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.ru_RU)
                 {
@@ -527,19 +527,19 @@ namespace TELLAREX
 
                     if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.es_ES)
                     {
-                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(Lüftungsgerät.EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._es) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
+                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._es) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
                     }
                     else if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.it_IT)
                     {
-                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(Lüftungsgerät.EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._it) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
+                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._it) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
                     }
                     else if (Tellarex.berechnungskern == Lüftungsgerät.Berechnungskern.el_GR)
                     {
-                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(Lüftungsgerät.EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._gr) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
+                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._gr) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
                     }
                     else
                     {
-                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(Lüftungsgerät.EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._de) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
+                        tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(EnumHelper.GetUebersetzungsText(Lüftungsgerät.MwStFuerLaender._de) + " " + WoUeb.gibText(709, "MwSt."), schwarzeSchrift(12), false));
                     }
 
                     tabelle_Matrialliste.AddCell(Zelle_Gesamtpreis(mwStSatz.ToString("0.00"), schwarzeSchrift(12), false));
@@ -585,16 +585,16 @@ namespace TELLAREX
         {
             if (unterstrichen == true)
             {
-                return new Font(eurostile, groesse, Font.UNDERLINE, BaseColor.BLACK);
+                return new Font(eurostile, groesse, Font.UNDERLINE, new BaseColor(0, 0, 0));
             }
             else
             {
-                return new Font(eurostile, groesse, Font.NORMAL, BaseColor.BLACK);
+                return new Font(eurostile, groesse, Font.NORMAL, new BaseColor(0, 0, 0));
             }
         }
         private Font graueSchrift(int groesse)
         {
-            return new Font(center, groesse, Font.NORMAL, BaseColor.GRAY);
+            return new Font(center, groesse, Font.NORMAL, new BaseColor(128, 128, 128));
         }
 
         private Font graueSchrift2(int groesse)
@@ -604,7 +604,7 @@ namespace TELLAREX
 
         private Font schwarzeSchrift(int groesse)
         {
-            return new Font(center, groesse, Font.NORMAL, BaseColor.BLACK);
+            return new Font(center, groesse, Font.NORMAL, new BaseColor(0, 0, 0));
         }
         private Font gelbeSchrift(int groesse)
         {
@@ -612,11 +612,11 @@ namespace TELLAREX
         }
         private Font roteSchrift(int groesse)
         {
-            return new Font(center, groesse, Font.NORMAL, BaseColor.RED);
+            return new Font(center, groesse, Font.NORMAL, new BaseColor(255, 0, 0));
         }
         private Font weisseSchrift(int groesse)
         {
-            return new Font(center, groesse, Font.NORMAL, BaseColor.WHITE);
+            return new Font(center, groesse, Font.NORMAL, new BaseColor(255, 255, 255));
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using TELLAREX.Auslegung_WRG;
 
 namespace TELLAREX
 {
@@ -134,7 +133,7 @@ namespace TELLAREX
         /// </summary>
         /// <param name="value">Referenz auf die Werte, für die Werte zurückgegeben werden soll</param>
         /// <returns>Wert der Enumeration</returns>
-        public static int GetWertVonEnum(Enum value)
+        public static int GetWertVonEnum(this Enum value)
         {
             // "d" gives the underlying number as text, e.g. "19" for a member with value 19.
             if (value.ToString("d") != "")
@@ -159,7 +158,7 @@ namespace TELLAREX
         /// </summary>
         /// <param name="value">Referenz auf die Enumeration</param>
         /// <returns>Übersetzung für die Enumeration</returns>
-        public static String GetUebersetzungsText(Enum value)
+        public static String GetUebersetzungsText(this Enum value)
         {
             // With several TextId attributes every text gets a trailing space, so the result ends
             // in a space; with one attribute it does not. A missing translation falls back to the

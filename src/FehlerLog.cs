@@ -1,4 +1,3 @@
-using TELLAREX.Ansichten.Berichte;
 using System;
 using System.IO;
 

@@ -263,7 +263,7 @@ namespace TELLAREX
                 {
                     // hole Raum Object
                     Auslegungsdaten.Raum r = _gebaeudedaten.sucheRaumMitID(_dgv[0, _e.RowIndex].Value.ToString());
-                    if (r != null && r.raumtyp != Lüftungsgerät.Raumtyp.keinRaum)
+                    if (r != null && r.raumtyp != Lüftungsgerät.Raumtyp.undef)
                     { // wenn nichts angezeigt werden soll
                         Bitmap iconResource = null;
                         switch (r.lufttyp)

@@ -67,9 +67,9 @@ namespace TELLAREX
                     center = defaultFont;
                 }
                 Rectangle pageSize = document.PageSize;
-                Font Times9schwarz = new Font(center, 10, Font.NORMAL, BaseColor.BLACK);
-                Font Times9rot = new Font(center, 10, Font.NORMAL, BaseColor.RED);
-                Font fontBetreuer = new Font(center, 20, Font.NORMAL, BaseColor.GRAY);
+                Font Times9schwarz = new Font(center, 10, Font.NORMAL, new BaseColor(0, 0, 0));
+                Font Times9rot = new Font(center, 10, Font.NORMAL, new BaseColor(255, 0, 0));
+                Font fontBetreuer = new Font(center, 20, Font.NORMAL, new BaseColor(128, 128, 128));
                 // In neutral mode no header is drawn, but the fonts above are still created.
                 if (!neutral)
                 {

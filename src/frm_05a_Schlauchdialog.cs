@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using static TELLAREX.Lüftungsgerät;
+using TELLAREX.Lüftungsgerät;
 using static TELLAREX.EnumHelper;
 
 
@@ -63,7 +63,7 @@ namespace TELLAREX
             switch (ID)
             {
                 case (int)Schlauchsysteme.flach_100:
-                    SchlauchTxt = GetUebersetzungsText(Schlauchsysteme.flach_100);
+                    SchlauchTxt = EnumHelper.GetUebersetzungsText(Schlauchsysteme.flach_100);
                     rbOhne.Text = WoUeb.gibText(475, "mit glatter Innenhaut");
                     // This text is read back in bOK_Click, so it must stay in sync with the chosen
                     // variant.
@@ -71,19 +71,19 @@ namespace TELLAREX
                         WoUeb.gibText(476, "antistatisch / antibakteriell");
                     break;
                 case (int)Schlauchsysteme.flach_140:
-                    SchlauchTxt = GetUebersetzungsText(Schlauchsysteme.flach_140);
+                    SchlauchTxt = EnumHelper.GetUebersetzungsText(Schlauchsysteme.flach_140);
                     rbOhne.Text = WoUeb.gibText(475, "mit glatter Innenhaut");
                     rbAntiStatAntiBak.Text = WoUeb.gibText(475, "mit glatter Innenhaut") + ", " +
                         WoUeb.gibText(476, "antistatisch / antibakteriell");
                     break;
                 case (int)Schlauchsysteme.rund_63:
-                    SchlauchTxt = GetUebersetzungsText(Schlauchsysteme.rund_63);
+                    SchlauchTxt = EnumHelper.GetUebersetzungsText(Schlauchsysteme.rund_63);
                     rbOhne.Text = WoUeb.gibText(475, "mit glatter Innenhaut");
                     rbAntiStatAntiBak.Text = WoUeb.gibText(475, "mit glatter Innenhaut") + ", " +
                         WoUeb.gibText(476, "antistatisch / antibakteriell");
                     break;
                 case (int)Schlauchsysteme.rund_75:
-                    SchlauchTxt = GetUebersetzungsText(Schlauchsysteme.rund_75);
+                    SchlauchTxt = EnumHelper.GetUebersetzungsText(Schlauchsysteme.rund_75);
                     rbOhne.Text = WoUeb.gibText(475, "mit glatter Innenhaut");
                     rbAntiStatAntiBak.Text = WoUeb.gibText(475, "mit glatter Innenhaut") + ", " +
                         WoUeb.gibText(476, "antistatisch / antibakteriell");
@@ -91,7 +91,7 @@ namespace TELLAREX
                 // For an unknown ID both choices are hidden, so rbNichtSichtbar stays checked and
                 // the OK click sets nothing.
                 default:
-                    SchlauchTxt = GetUebersetzungsText(Schlauchsysteme.undef);
+                    SchlauchTxt = EnumHelper.GetUebersetzungsText(Schlauchsysteme.undef);
                     rbOhne.Visible = false;
                     rbAntiStatAntiBak.Visible = false;
                     break;

@@ -1,6 +1,5 @@
 using TELLAREX.Auslegungsdaten;
 using TELLAREX.Lüftungsgerät;
-using TELLAREX.Projektierung;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TELLAREX.Auslegungsdaten;
 using TELLAREX.Lüftungsgerät;
-using TELLAREX.Projektmodule;
 #endregion
 namespace TELLAREX
 {

@@ -222,9 +222,9 @@ namespace TELLAREX
                 // For this device, transfer rooms are switched to the non-central type and their
                 // supply-air factor is reset.
                 verwalteUebergangsraeumeAnhandGeraetetyp(zentral: false);
-                foreach (Auslegungsdaten.Etage e in meineGebaeudedaten.etagen)
+                foreach (Auslegungsdaten.Etage et in meineGebaeudedaten.etagen)
                 {
-                    foreach (Auslegungsdaten.Raum r in e.raeume)
+                    foreach (Auslegungsdaten.Raum r in et.raeume)
                     {
                         r.passeZuluftfaktorenDemGeraeteTypAn(r.raumtyp, zentral: false);
                     }
@@ -233,9 +233,9 @@ namespace TELLAREX
             else if (ausgewählteBaugroesse == "Push-Pull-System")
             {
                 meineGeraetedaten.mitFiltertuete = false;
-                foreach (Auslegungsdaten.Etage e in meineGebaeudedaten.etagen)
+                foreach (Auslegungsdaten.Etage et in meineGebaeudedaten.etagen)
                 {
-                    foreach (Auslegungsdaten.Raum r in e.raeume)
+                    foreach (Auslegungsdaten.Raum r in et.raeume)
                     {
                         r.fuegeRaumPPSystemAnhandStandardVorgabeHinzu(r.raumtyp);
                     }
@@ -324,9 +324,9 @@ namespace TELLAREX
                     }
                 }
                 verwalteUebergangsraeumeAnhandGeraetetyp();
-                foreach (Auslegungsdaten.Etage e in meineGebaeudedaten.etagen)
+                foreach (Auslegungsdaten.Etage et in meineGebaeudedaten.etagen)
                 {
-                    foreach (Auslegungsdaten.Raum r in e.raeume)
+                    foreach (Auslegungsdaten.Raum r in et.raeume)
                     {
                         r.passeZuluftfaktorenDemGeraeteTypAn(r.raumtyp);
                     }

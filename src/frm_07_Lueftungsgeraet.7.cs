@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using TELLAREX.Luftmengen;
-using TELLAREX.Luftbedarf;
 using TELLAREX.Lüftungsgerät;
 using TELLAREX.Auslegungsdaten;
 

@@ -401,7 +401,7 @@ namespace TELLAREX
                 {
                     switch (e.ColumnIndex)
                     {
-                        case (int)CWLDGrid.anz: /* ANZAHL*/
+                        case (int)CWLDGrid.anzahl: /* ANZAHL*/
                             int wert = 0;
                             int.TryParse(dataGrid[e.ColumnIndex, e.RowIndex].Value.ToString(), out wert);
                             // A positive count throws away the room's existing units, including
@@ -430,7 +430,7 @@ namespace TELLAREX
 
                             break;
 
-                        case (int)CWLDGrid.material: /* MATERIAL*/
+                        case (int)CWLDGrid.ausfuehrung: /* MATERIAL*/
                             EinAuslassMaterial tempMaterial = (EinAuslassMaterial)EnumHelper.GetEnumVonBeschreibung(dataGrid[e.ColumnIndex, e.RowIndex].Value.ToString(), typeof(EinAuslassMaterial));
                             for (int i = 0; i < aktRaum.tellarexDs.Count; i++)
                             {
@@ -438,7 +438,7 @@ namespace TELLAREX
                             }
                             break;
 
-                        case (int)CWLDGrid.blende: /*VERLAENGERUNG*/
+                        case (int)CWLDGrid.verlaengerung: /*VERLAENGERUNG*/
                             Verlaengerung_TellarexD tempBlende = (Verlaengerung_TellarexD)EnumHelper.GetEnumVonBeschreibung(dataGrid[e.ColumnIndex, e.RowIndex].Value.ToString(), typeof(Verlaengerung_TellarexD));
                             for (int i = 0; i < aktRaum.tellarexDs.Count; i++)
                             {
@@ -446,7 +446,7 @@ namespace TELLAREX
                             }
                             break;
 
-                        case (int)CWLDGrid.sensor: /*SENSORIK*/
+                        case (int)CWLDGrid.sensorik: /*SENSORIK*/
                             Sensorik_TellarexD tempSensor = (Sensorik_TellarexD)EnumHelper.GetEnumVonBeschreibung(dataGrid[e.ColumnIndex, e.RowIndex].Value.ToString(), typeof(Sensorik_TellarexD));
                             for (int i = 0; i < aktRaum.tellarexDs.Count; i++)
                             {
@@ -503,7 +503,7 @@ namespace TELLAREX
                 {
                     switch (e.ColumnIndex)
                     {
-                        case (int)TELLAREX_PP_Grid.anz: /* ANZAHL*/
+                        case (int)TELLAREX_PP_Grid.anzahl: /* ANZAHL*/
                             int wert = 0;
                             int.TryParse(dgPP[e.ColumnIndex, e.RowIndex].Value.ToString(), out wert);
                             // A negative count is set to zero without adapting the airflows.
@@ -517,7 +517,7 @@ namespace TELLAREX
                                 aktRaum.pushpullGeraet.anzahl = 0;
                             }
                             break;
-                        case (int)TELLAREX_PP_Grid.grundgeraet: /* Grundgeraet*/
+                        case (int)TELLAREX_PP_Grid.ausfuehrung: /* Grundgeraet*/
                             Anschlussvariante altesGG = aktRaum.pushpullGeraet.grundgeraet;
                             Anschlussvariante neuesGG = (Anschlussvariante)EnumHelper.GetEnumVonBeschreibung
                                                         (dgPP[e.ColumnIndex, e.RowIndex].Value.ToString(), typeof(Anschlussvariante));
@@ -562,23 +562,23 @@ namespace TELLAREX
 
                             aktRaum.pushpullGeraet.passePushPullLuftmengenAnUngeradeAnzahlenAn(meinProjekt);
                             break;
-                        case (int)TELLAREX_PP_Grid.abluftventi: /* Abluftventi*/
+                        case (int)TELLAREX_PP_Grid.ablv: /* Abluftventi*/
                             PP_Abluftventi neuesABV = (PP_Abluftventi)EnumHelper.GetEnumVonBeschreibung(dgPP[e.ColumnIndex, e.RowIndex].Value.ToString(), typeof(PP_Abluftventi));
                             aktRaum.pushpullGeraet.abluftventi = neuesABV;
                             break;
-                        case (int)TELLAREX_PP_Grid.a_abd: /* Abdeckung*/
+                        case (int)TELLAREX_PP_Grid.abdeckung: /* Abdeckung*/
                             PP_Abdeckung neueAbd = (PP_Abdeckung)EnumHelper.GetEnumVonBeschreibung(dgPP[e.ColumnIndex, e.RowIndex].Value.ToString(), typeof(PP_Abdeckung));
                             aktRaum.pushpullGeraet.aussenabdeckung = neueAbd;
                             break;
-                        case (int)TELLAREX_PP_Grid.r_huelse: /* Rohbauhülsenpaket*/
+                        case (int)TELLAREX_PP_Grid.rbh: /* Rohbauhülsenpaket*/
                             // Checkbox cells are read from EditedFormattedValue so that the state
                             // being edited is taken, not the last committed one.
                             aktRaum.pushpullGeraet.rohbauhuelse = (Boolean)dgPP[e.ColumnIndex, e.RowIndex].EditedFormattedValue;
                             break;
-                        case (int)TELLAREX_PP_Grid.m_block: /* Mauernblock*/
+                        case (int)TELLAREX_PP_Grid.mauerblock: /* Mauernblock*/
                             aktRaum.pushpullGeraet.mauernblock = (Boolean)dgPP[e.ColumnIndex, e.RowIndex].EditedFormattedValue;
                             break;
-                        case (int)TELLAREX_PP_Grid.schbHuelse: /* Schalldämm-Element*/
+                        case (int)TELLAREX_PP_Grid.sde: /* Schalldämm-Element*/
                             aktRaum.pushpullGeraet.schalldaemmelement = (Boolean)dgPP[e.ColumnIndex, e.RowIndex].EditedFormattedValue;
                             break;
                     }

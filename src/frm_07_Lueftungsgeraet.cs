@@ -387,7 +387,7 @@ namespace TELLAREX
                 meinJsonLueftungsgeraet.BefuelleTreeViewZugelassenesZubehoer(this.TreeViewZubehoer, meineSchlauchdaten.SchlauchID, meineSchlauchdaten.Antistatisch, meineGebaeudedaten.schlauchkomponenten.schlaeucheZuluft, meineGebaeudedaten.schlauchkomponenten.schlaeucheAbluft);
 
                 // Gerätetyp wurde noch nicht vom Anwender gewählt-> Der Passende wird vorgeschlagen:
-                if (meineGeraetedaten.grundgeraet == Grundgeraet.keins)
+                if (meineGeraetedaten.grundgeraet == Grundgeraet.undef)
                 {
                     if (meineGebaeudedaten != null)
                     {
@@ -413,7 +413,7 @@ namespace TELLAREX
                                                                                                      meinProjekt.berechnungskern);
                 }
 
-                if (meineGeraetedaten.anschluss != Ausfuehrung.keine)
+                if (meineGeraetedaten.anschluss != Anschlussvariante.undef)
                 {
                     string ausfuehrung = EnumHelper.GetUebersetzungsText(meineGeraetedaten.anschluss);
                     // The connection type is matched by its translated text. If the saved type

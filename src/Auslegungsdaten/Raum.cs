@@ -231,7 +231,7 @@ namespace TELLAREX.Auslegungsdaten
         /// </summary>
         /// <param name="typ">Der zu setzende Raumtyp</param>
         /// <param name="zentral">true bedeutet, dass ein zentrales Geraet vorliegt</param>
-        public void passeZuluftfaktorenDemGeraeteTypAn(TELLAREX.Lüftungsgerät.Raumtyp typ, bool zentral)
+        public void passeZuluftfaktorenDemGeraeteTypAn(TELLAREX.Lüftungsgerät.Raumtyp typ, bool zentral = true)
         {
             if (zentral)
             {

@@ -377,7 +377,7 @@ namespace TELLAREX.Lüftungsgerät
                 else if (token["Bezeichnung"].ToString() == "TELLAREX 180 Excellent")
                 {
                     // "TELLAREX 180 Excellent" is hidden for ru_RU and for an undefined core.
-                    if ((kern != Berechnungskern.ru_RU) && (kern != Berechnungskern.Undefined))
+                    if ((kern != Berechnungskern.ru_RU) && (kern != Berechnungskern.undef))
                     {
                         string s = token["Bezeichnung"].ToString();
                         cbx.Items.Add(s);
@@ -800,23 +800,23 @@ namespace TELLAREX.Lüftungsgerät
                     // Group names are compared against these literal German texts. The sGrpName
                     // passed in is the translated group name, so in other languages only the
                     // untranslated fallback matches.
-                    case (int)AnzahlSchlaeuche.DREI_Schlaeuche:
+                    case (int)Schlauchsysteme.flach_100:
                         if (ArtikelGrp == "Flachkanalsystem Excellent TELLAREX")
                         {Schlauchtyp = "50f";}
                         break;
-                    case (int)AnzahlSchlaeuche.DREI_Schlaeuche_mit_Erde:
+                    case (int)Schlauchsysteme.flach_140:
                         if (ArtikelGrp == "Flachkanalsystem Excellent TELLAREX") 
                         {Schlauchtyp = "60f";}
                         break;
-                    case (int)AnzahlSchlaeuche.Runder_Wickelfalzschlauch_50_VE10m: 
+                    case (int)Schlauchsysteme.rund_63: 
                         if (ArtikelGrp == "Flexibles Schlauchsystem rund TELLAREX") 
                         {Schlauchtyp = "63r";}
                         break;
-                    case (int)AnzahlSchlaeuche.Runder_Wickelfalzschlauch_60_VE10m: 
+                    case (int)Schlauchsysteme.rund_75: 
                         if (ArtikelGrp == "Flexibles Schlauchsystem rund TELLAREX") 
                         {Schlauchtyp = "75r";}
                         break;
-                    case (int)AnzahlSchlaeuche.Runder_Wickelfalzschlauch_80_VE10m: 
+                    case (int)Schlauchsysteme.rund_90: 
                         if (ArtikelGrp == "Flexibles Schlauchsystem rund TELLAREX") 
                         {Schlauchtyp = "90r";}
                         break;
@@ -1470,7 +1470,7 @@ namespace TELLAREX.Lüftungsgerät
                     }
                     else if (token["Bezeichnung"].ToString() == "TELLAREX 180 Excellent")
                     {
-                        if ((kern != Berechnungskern.ru_RU) && (kern != Berechnungskern.Undefined))
+                        if ((kern != Berechnungskern.ru_RU) && (kern != Berechnungskern.undef))
                         {
                             c++;
                             string s = token["Bezeichnung"].ToString();

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using TextDE;
 
 namespace TELLAREX.Lüftungsgerät
 {

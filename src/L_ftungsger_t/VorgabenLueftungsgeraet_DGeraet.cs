@@ -1,4 +1,3 @@
-using TextDE;
 using System.ComponentModel;
 
 namespace TELLAREX.Lüftungsgerät

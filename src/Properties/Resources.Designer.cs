@@ -172,6 +172,12 @@ namespace TELLAREX.Properties {
             }
         }
         
+        public static string FehlerBeiÜbergabeAnWolfOffa {
+            get {
+                return ResourceManager.GetString("FehlerBeiÜbergabeAnWolfOffa", resourceCulture);
+            }
+        }
+        
         public static string Feuerstatte {
             get {
                 return ResourceManager.GetString("Feuerstatte", resourceCulture);
@@ -1063,6 +1069,13 @@ namespace TELLAREX.Properties {
         public static global::System.Drawing.Bitmap wolf_claim {
             get {
                 object obj = ResourceManager.GetObject("wolf_claim", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static global::System.Drawing.Bitmap ixvoria__ {
+            get {
+                object obj = ResourceManager.GetObject("ixvoria__", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
