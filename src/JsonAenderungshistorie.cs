@@ -60,6 +60,7 @@ namespace TELLAREX
 
                 MatListenEintrag meLis = new MatListenEintrag();
                 JsonLueftungsgeraet json = new JsonLueftungsgeraet();
+                json.woUe = EnumHelper.woUeb;
                 json.SetzeGewaehlteBaugroesse(BGR);
 
                 foreach (AendHistDetail ahDet in VzAe)

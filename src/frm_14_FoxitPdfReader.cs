@@ -157,6 +157,9 @@ namespace TELLAREX
 
         private void PDF_DatenAktualisieren(int id, TELLAREX.Auslegungsdaten.FoxitPDF pdf)
         {
+            // The tile of the id shows the attached PDF's name and the checked image.
+            this.Controls.Find("lblDok" + id, true)[0].Text = pdf.name;
+            ((PictureBox)this.Controls.Find("picDoc" + id, true)[0]).Image = Resources.kachel_checked_foxitreader;
         }
 
         private void pruefeFoxitVerfuegbarkeit(string neupfad = null)

@@ -1,0 +1,33 @@
+using System.Linq;
+using TELLAREX.Auslegungsdaten;
+using TELLAREX.Lüftungsgerät;
+using Xunit;
+
+namespace TELLAREX.Tests
+{
+    public class BerechnungTests
+    {
+        private static float Luft(Projekt p, Raumtyp typ)
+        {
+            return p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == typ).luftmengeDesRaumes;
+        }
+
+        [Fact]
+        public void KernDE_verteiltDieGebaeudeluftmengeNachZuluftfaktorUndAbluftmenge()
+        {
+            Projekt p = Hilfen.Einfamilienhaus();
+            p.berechneProjekt();
+
+            // 84 m² Wohnfläche: Grundlüftung 93,5 m³/h; die Abluftsumme 40 + 20 + 40 = 100 m³/h ist größer
+            // und bleibt unter 1,2 · 93,5, also werden 100 m³/h verteilt.
+            Assert.Equal(Berechnungskern.de_DE, p.berechnungskern);
+            Assert.Equal(100f, p.gebaeudedaten.aussenluftGebaeude, 3);
+            Assert.Equal(300f / 7, Luft(p, Raumtyp.wohnzimmer), 3);
+            Assert.Equal(200f / 7, Luft(p, Raumtyp.schlafzimmer), 3);
+            Assert.Equal(200f / 7, Luft(p, Raumtyp.kinderzimmer), 3);
+            Assert.Equal(40f, Luft(p, Raumtyp.kueche), 3);
+            Assert.Equal(20f, Luft(p, Raumtyp.wc), 3);
+            Assert.Equal(40f, Luft(p, Raumtyp.bad_dusche), 3);
+        }
+    }
+}
