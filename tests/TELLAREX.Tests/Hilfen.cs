@@ -1,3 +1,4 @@
+using System;
 using TELLAREX.Auslegungsdaten;
 using TELLAREX.Lüftungsgerät;
 
@@ -10,11 +11,21 @@ namespace TELLAREX.Tests
     {
         static Hilfen()
         {
+            // Der Testhost nennt seinen Ordner ohne abschließenden Trenner; das Programm hängt Dateinamen direkt an.
+            string ordner = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "/";
+            typeof(Konstante).GetField("ARBEITSVERZEICHNIS").SetValue(null, ordner);
             Konstante.UISprache = Konstante.SPRACHE_DE;
             if (EnumHelper.woUeb == null)
             {
                 EnumHelper.setUebersetzungsObjekt(new QuadaRo());
             }
+        }
+
+        /// <summary>
+        /// Stellt Programmordner, Sprache und Übersetzung ein; jede Testklasse ruft es zuerst.
+        /// </summary>
+        internal static void Vorbereiten()
+        {
         }
 
         internal static Raum NeuerRaum(Etage etage, Raumtyp typ, float laenge, float breite)
