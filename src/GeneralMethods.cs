@@ -59,11 +59,11 @@ namespace TELLAREX
 
         /// <summary>
         /// The single string goes to Process.Start as the file name, so a document or URL opens
-        /// with its associated program.
+        /// with its associated program; on Unix that program is found through xdg-open.
         /// </summary>
         public static void runCMDCommand(string args)
         {
-            Process.Start(args);
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + args + "\""); else Process.Start(args);
         }
 
         /// <summary>
@@ -91,15 +91,16 @@ namespace TELLAREX
         }
 
         /// <summary>
-        /// GetProcessById throws when no process has the id, and that is read as not running. The
-        /// id of an exited process can later belong to a new one, and this then reports true.
+        /// GetProcessById throws when no process has the id, and that is read as not running; an
+        /// exited process that is still known counts as not running. The id of an exited process
+        /// can later belong to a new one, and this then reports true.
         /// </summary>
         public static bool isProcessRunning(int pid)
         {
             bool erg = true;
             try
             {
-                Process.GetProcessById(pid);
+                erg = !Process.GetProcessById(pid).HasExited;
             }
             catch (Exception ex)
             {

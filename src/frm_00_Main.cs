@@ -226,6 +226,12 @@ namespace TELLAREX
         /// </summary>
         public void zeigeSeite(int nr)
         {
+            // Die Drosselscheibenseite wählt ihre Schlauchspalte nach dem Schlauchsystem des Projekts.
+            if (nr == 9 && projekt.schlauchsystem.SchlauchID == EnumHelper.GetWertVonEnum(Schlauchsysteme.undef))
+            {
+                MessageBox.Show(Resources.BitteSchlauchWaehlen, woUeb.gibText(461, "Schlauchsysteme"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             Form seite = gibSeite(nr);
             if (aktSeite != null && aktSeite != seite)
             {

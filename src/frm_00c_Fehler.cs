@@ -50,7 +50,7 @@ namespace TELLAREX
         {
             // The subject goes into the mailto link as it is. The button's DialogResult is Cancel,
             // so a modal dialog also closes after the click.
-            System.Diagnostics.Process.Start("mailto:support@vendor.example?subject=" + betreff, "");
+            GeneralMethods.runCMDCommand("mailto:support@vendor.example?subject=" + betreff);
         }
     }
 }

@@ -709,7 +709,7 @@ namespace TELLAREX {
         /// Opens the wind-zone map with the system's default handler for web addresses.
         /// </summary>
         private void btnKarteWindstark_Click(object sender, EventArgs e) {
-            Process.Start("http://upload.wikimedia.org/wikipedia/commons/2/22/Windzonenkarte.png");
+            GeneralMethods.runCMDCommand("http://upload.wikimedia.org/wikipedia/commons/2/22/Windzonenkarte.png");
         }
 
         private void cbMaxVolStrom_SelectedIndexChanged(object sender, EventArgs e) {
@@ -790,6 +790,7 @@ namespace TELLAREX {
                     frmHoehe.uebergabeFunktion_HoeheUebernehmen(uebernehmeHoeheFuerEtage);
                     pHoehenAngabe.Controls.Add(frmHoehe);
                     pHoehenAngabe.Visible = true;
+                    frmHoehe.StartPosition = FormStartPosition.Manual; frmHoehe.Location = new Point(0, 0);
                     frmHoehe.Show();
                 } else {
                     _HoehenAngabeBereitsOffen = false;

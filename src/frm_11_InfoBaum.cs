@@ -121,7 +121,7 @@ namespace TELLAREX
                 tag = tag.Replace(".pdf", "_" + Konstante.UISprache.Substring(3, 2) + ".pdf");
                 if (File.Exists(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tag))
                 {
-                    Process.Start(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tag);
+                    GeneralMethods.runCMDCommand(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tag);
                 }
                 else if (File.Exists("http://docs.nordwind.example/klima/update/pdfcwl/" + tag))
                 {
@@ -136,7 +136,7 @@ namespace TELLAREX
                 }
                 else if (File.Exists(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tvInfobox.SelectedNode.Tag.ToString()))
                 {
-                    Process.Start(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tvInfobox.SelectedNode.Tag.ToString());
+                    GeneralMethods.runCMDCommand(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tvInfobox.SelectedNode.Tag.ToString());
                 }
                 else
                 {
@@ -152,7 +152,7 @@ namespace TELLAREX
             }
             else if (File.Exists(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tvInfobox.SelectedNode.Tag.ToString()))
             {
-                Process.Start(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tvInfobox.SelectedNode.Tag.ToString());
+                GeneralMethods.runCMDCommand(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tvInfobox.SelectedNode.Tag.ToString());
             }
             else
             {

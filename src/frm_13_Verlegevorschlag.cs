@@ -1378,7 +1378,7 @@ namespace TELLAREX
             {
                 // Process.Start with a document path opens it in the program registered for its
                 // file type.
-                Process.Start(Konstante.ARBEITSVERZEICHNIS + @"\pdf\" + pdfHilfedatei);
+                GeneralMethods.runCMDCommand(Konstante.ARBEITSVERZEICHNIS + @"\pdf\" + pdfHilfedatei);
             }
             else
             {
