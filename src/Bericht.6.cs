@@ -530,7 +530,10 @@ namespace TELLAREX
                 // addresses the filtered document, and anzSeiten equals its page count.
                 reader.SelectPages(pageSelection);
 
-                PdfStamper stamper = new PdfStamper(reader, System.IO.File.Create(pfadFinalPDF));
+                // The stamper of the served iTextSharp port leaves its output stream open, so it is
+                // closed here after the stamper.
+                FileStream ausgabe = System.IO.File.Create(pfadFinalPDF);
+                PdfStamper stamper = new PdfStamper(reader, ausgabe);
 
 
                 // NumberOfPages is read after SelectPages, so this tests the filtered page count,
@@ -578,6 +581,7 @@ namespace TELLAREX
                 }
 
                 stamper.Close();
+                ausgabe.Close();
                 reader.Close();
 
                 // The temporary file is deleted only after stamper and reader are closed, because

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using TELLAREX.Auslegungsdaten;
+using TELLAREX.Lüftungsgerät;
+using Xunit;
+
+namespace TELLAREX.Tests
+{
+    /// <summary>
+    /// Die Befehle des Hauptfensters, so wie das Programm startet.
+    /// </summary>
+    public class HauptfensterTests
+    {
+        private static frm_00_Main Starte(params string[] args)
+        {
+            Hilfen.Vorbereiten();
+            // Erststart ist erledigt: das Hauptfenster fragt nicht nach der Sprache.
+            GeneralMethods.WritePrivateProfileString("Option", "Erststart", "0", Konstante.ARBEITSVERZEICHNIS + "BelriZo.ini");
+            return new frm_00_Main(args);
+        }
+
+        private static frm_00_Main StarteMitHaus(string name)
+        {
+            frm_00_Main main = Starte();
+            Projekt p = main.Projekt;
+            p.projektdaten.projektName = name;
+            Etage eg = p.gebaeudedaten.gibMirEtage(Stockwerke.Erdgeschoss);
+            Hilfen.NeuerRaum(eg, Raumtyp.wohnzimmer, 6, 5);
+            Hilfen.NeuerRaum(eg, Raumtyp.schlafzimmer, 4, 4);
+            Hilfen.NeuerRaum(eg, Raumtyp.kueche, 4, 3);
+            Hilfen.NeuerRaum(eg, Raumtyp.bad_dusche, 3, 3);
+            p.schlauchsystem = new SchlauchDetails("DN75", false, (int)Schlauchsysteme.rund_75);
+            p.berechneProjekt();
+            return main;
+        }
+
+        [Fact]
+        public void Start_liestSpracheAusDerIniUndZeigtDieProjektseite()
+        {
+            frm_00_Main main = Starte();
+            Assert.Equal("de-DE", Konstante.UISprache);
+            Assert.Equal("0", GeneralMethods.GetPrivateProfileString("Option", "Erststart", "", Konstante.ARBEITSVERZEICHNIS + "BelriZo.ini"));
+            Assert.IsType<frm_01_ProjektFirmendaten>(main.gibSeite(1));
+            Assert.False(main.Projekt.modifiziert);
+        }
+
+        [Fact]
+        public void Speichern_undOeffnenBeimStart_behaeltRaeumeUndLuftmengen()
+        {
+            frm_00_Main main = StarteMitHaus("Haus Speichern");
+            string datei = Path.Combine(Path.GetTempPath(), "tellarex_test_projekt.xml");
+            Assert.True(main.speichereProjekt(datei));
+
+            frm_00_Main geoeffnet = Starte(datei);
+
+            Raum[] vorher = main.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).ToArray();
+            Raum[] nachher = geoeffnet.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).ToArray();
+            Assert.Equal("Haus Speichern", geoeffnet.Projekt.projektdaten.projektName);
+            Assert.Equal(vorher.Select(r => r.raumtyp), nachher.Select(r => r.raumtyp));
+            Assert.Equal(vorher.Select(r => r.luftmengeDesRaumes), nachher.Select(r => r.luftmengeDesRaumes));
+            Assert.Equal((int)Schlauchsysteme.rund_75, geoeffnet.Projekt.schlauchsystem.SchlauchID);
+            Assert.False(geoeffnet.Projekt.modifiziert);
+        }
+
+        [Fact]
+        public void Bericht_schreibtEinPdfMitDemProjektnamen()
+        {
+            frm_00_Main main = StarteMitHaus("Haus Bericht");
+            main.Projekt.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+
+            string pfad = main.erstelleBericht(true, false);
+
+            byte[] pdf = File.ReadAllBytes(pfad);
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+            Assert.Contains("Haus Bericht", Encoding.GetEncoding("ISO-8859-1").GetString(pdf));
+        }
+
+        [Fact]
+        public void Materialauflistung_schreibtEinPdf()
+        {
+            frm_00_Main main = StarteMitHaus("Haus Material");
+            main.Projekt.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+
+            string pfad = main.erstelleMaterialauflistung(true);
+
+            Assert.True(new FileInfo(pfad).Length > 1000);
+        }
+
+        [Fact]
+        public void Berechnungskern_bleibtNachDemNeuberechnenGesetzt()
+        {
+            frm_00_Main main = StarteMitHaus("Haus Kern");
+            main.setzeBerechnungskern(Berechnungskern.de_AT);
+            Assert.Equal(Berechnungskern.de_AT, main.Projekt.berechnungskern);
+            Assert.Equal(Berechnungskern.de_AT, main.Projekt.gebaeudedaten._berechnungskern);
+        }
+
+        [Fact]
+        public void Eingaben_aufzeichnenUndEinlesen_stelltDieSeiteWiederHer()
+        {
+            frm_00_Main main = Starte();
+            Form seite = main.gibSeite(1);
+            TextBox feld = seite.Controls.Find("edProjektbezeichnung", true).OfType<TextBox>().First();
+            feld.Text = "Aufgezeichnet";
+            string datei = Path.Combine(Path.GetTempPath(), "tellarex_test_eingaben.txt");
+            using (StreamWriter writer = new StreamWriter(datei, false, Encoding.Default))
+            {
+                FormHelper.ControlsAusgeben(writer, seite, "");
+            }
+            feld.Text = "geändert";
+
+            FormHelper.ControldatenEinlesen(datei, seite);
+
+            Assert.Equal("Aufgezeichnet", feld.Text);
+        }
+    }
+}
