@@ -14,7 +14,7 @@ namespace TELLAREX.Tests
     /// </summary>
     public class HauptfensterTests
     {
-        private static frm_00_Main Starte(params string[] args)
+        internal static frm_00_Main Starte(params string[] args)
         {
             Hilfen.Vorbereiten();
             // Erststart ist erledigt: das Hauptfenster fragt nicht nach der Sprache.

@@ -1,0 +1,57 @@
+using System.Windows.Forms;
+using TELLAREX.Auslegungsdaten;
+using TELLAREX.Lüftungsgerät;
+using Xunit;
+
+namespace TELLAREX.Tests
+{
+    /// <summary>
+    /// Jede Seite und jeder Dialog entsteht mit seinem eigenen Konstruktor; eine fehlende Ansicht (.resx) wirft dabei.
+    /// </summary>
+    public class AnsichtenTests
+    {
+        [Fact]
+        public void JedeSeiteDesHauptfensters_laesstSichAnzeigen()
+        {
+            frm_00_Main main = HauptfensterTests.Starte();
+            main.Projekt.schlauchsystem = new SchlauchDetails("DN75", false, (int)Schlauchsysteme.rund_75);
+            main.Show();
+            foreach (int nr in new[] { 1, 2, 3, 6, 7, 8, 9, 10, 13, 14, 11 })
+            {
+                main.zeigeSeite(nr);
+                Assert.True(main.gibSeite(nr).Visible, "Seite " + nr);
+            }
+            main.Dispose();
+        }
+
+        [Fact]
+        public void JederDialog_laesstSichErstellen()
+        {
+            Hilfen.Vorbereiten();
+            QuadaRo ueb = EnumHelper.woUeb;
+            Projekt projekt = Hilfen.Einfamilienhaus();
+            SpeicherOption speicher = new SpeicherOption();
+            speicher.PfadeEinlesen();
+            JsonObject jso = new JsonObject();
+            jso.LadeJsonAusDatei(Konstante.ARBEITSVERZEICHNIS + "TELLAREX.json", Konstante.UISprache, Konstante.SPRACHE_DE);
+            Form[] dialoge =
+            {
+                new frm_00a_Speichermanagement(speicher, ueb, jso),
+                new frm_00b_Infobox(false, projekt, ueb),
+                new frm_00c_Fehler(ueb),
+                new frm_00d_Aktualisierung(false, ueb),
+                new frm_00e_Erststart(),
+                new frm_03a_AnzahlTeilraeume(ueb),
+                new frm_03b_HoeheFestlegen(ueb, projekt.gebaeudedaten.etagen[1]),
+                new frm_05a_Schlauchdialog((int)Schlauchsysteme.rund_75, ueb),
+                new frm_08a_EnEVInfo(projekt, ueb),
+                new frm_10a_LeistungsteilPP(ueb),
+            };
+            foreach (Form dialog in dialoge)
+            {
+                Assert.True(dialog.ClientSize.Width > 100, dialog.Name);
+                dialog.Dispose();
+            }
+        }
+    }
+}
