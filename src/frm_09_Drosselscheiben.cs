@@ -20,6 +20,7 @@ namespace TELLAREX
         private Ventil aktVentil = null;
         private bool bMeldungAnzeigen;
         private int iLastRowIdx = -1;
+        private bool tabelleWirdAufgebaut;
         private const int System_Primaer = 1;
         private const int System_Sekundaer = 2;
 
@@ -138,6 +139,7 @@ namespace TELLAREX
         /// </summary>
         private void tabellendatenAktualisieren(bool vorherLoeschen)
         {
+            tabelleWirdAufgebaut = true;
             meinProjekt.drosselscheibenBerechnet = true;
 
             if (vorherLoeschen)
@@ -355,6 +357,7 @@ namespace TELLAREX
                     }
                 }
             }
+            tabelleWirdAufgebaut = false;
         }
 
         /// <summary>
@@ -675,11 +678,13 @@ namespace TELLAREX
         }
 
         /// <summary>
-        /// Fires both for user edits and for values written in code.
+        /// Fires both for user edits and for values written in code; the values the refresh itself
+        /// writes are skipped, because Mono raises this even for an unchanged value.
         /// </summary>
         private void dataGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            pruefeWinkeladapter(e);
+            if (!tabelleWirdAufgebaut)
+                pruefeWinkeladapter(e);
         }
 
         /// <summary>

@@ -13,6 +13,8 @@
 #   C:\Program Files\Inkscape\inkscape.exe          literal in DIR, and at / -> stubs/inkscape.exe (default path)
 #   C:\Program Files(x86)\Foxit Software\Foxit PDF Reader\FoxitPDFReader.exe
 #                                                   literal in DIR -> stubs/FoxitPDFReader.exe (default path)
+#   Bilder\<name>.jpg                               literal in DIR -> Bilder/<name>.jpg (System.Drawing's
+#                                                   Bitmap opens its file natively, without MONO_IOMAP)
 set -e
 stubs=$(cd "$(dirname "$0")" && pwd)
 font=/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf
@@ -41,4 +43,7 @@ for dir in "$@"; do
     ln -sfn "$stubs/wolfoffa.exe" "$dir/c:\\wolf32\\wolfoffa.exe"
     ln -sfn "$stubs/inkscape.exe" "$dir/C:\\Program Files\\Inkscape\\inkscape.exe"
     ln -sfn "$stubs/FoxitPDFReader.exe" "$dir/C:\\Program Files(x86)\\Foxit Software\\Foxit PDF Reader\\FoxitPDFReader.exe"
+    for f in "$dir"/Bilder/*; do
+        if [ -e "$f" ]; then ln -sfn "Bilder/${f##*/}" "$dir/Bilder\\${f##*/}"; fi
+    done
 done

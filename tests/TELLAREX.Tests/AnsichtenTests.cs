@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using TELLAREX.Auslegungsdaten;
 using TELLAREX.Lüftungsgerät;
@@ -21,6 +22,20 @@ namespace TELLAREX.Tests
                 main.zeigeSeite(nr);
                 Assert.True(main.gibSeite(nr).Visible, "Seite " + nr);
             }
+            main.Dispose();
+        }
+
+        [Fact]
+        public void Drosselscheibenseite_zeigtEineZeileJeVentil()
+        {
+            frm_00_Main main = HauptfensterTests.StarteMitHaus("Haus Drosselscheiben");
+            main.Show();
+            main.zeigeSeite(9);
+
+            DataGridView tabelle = main.gibSeite(9).Controls.Find("dataGrid", true).OfType<DataGridView>().Single();
+            int ventile = main.Projekt.gebaeudedaten.etagen.Where(e => e.gewaehlt).SelectMany(e => e.raeume).Sum(r => r.ventile.Count);
+            Assert.True(ventile > 0);
+            Assert.Equal(ventile, tabelle.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             main.Dispose();
         }
 

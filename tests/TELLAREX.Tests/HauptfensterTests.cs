@@ -22,7 +22,7 @@ namespace TELLAREX.Tests
             return new frm_00_Main(args);
         }
 
-        private static frm_00_Main StarteMitHaus(string name)
+        internal static frm_00_Main StarteMitHaus(string name)
         {
             frm_00_Main main = Starte();
             Projekt p = main.Projekt;
