@@ -29,6 +29,7 @@ namespace TELLAREX
         private Panel pSeite;
         private FlowLayoutPanel pNavigation;
         private ToolStripMenuItem mSpeichern;
+        private readonly List<ToolStripItem> berichtBefehle = new List<ToolStripItem>();
 
         /// <summary>
         /// Seitennummer, Text-ID und deutscher Text der Navigationsschaltflächen in ihrer Reihenfolge.
@@ -132,10 +133,11 @@ namespace TELLAREX
             mProjekt.DropDownItems.Add(mSpeichern);
             mProjekt.DropDownItems.Add("Speichern unter ...", null, (s, e) => speichern(true));
             mProjekt.DropDownItems.Add(new ToolStripSeparator());
-            mProjekt.DropDownItems.Add("Bericht", null, (s, e) => berichtErstellen(false, false));
-            mProjekt.DropDownItems.Add("Bericht mit Preisliste", null, (s, e) => berichtErstellen(true, false));
-            mProjekt.DropDownItems.Add("Bericht neutral", null, (s, e) => berichtErstellen(false, true));
-            mProjekt.DropDownItems.Add(woUeb.gibText(354, "Materialliste") + " (PDF)", null, (s, e) => materiallisteErstellen(true));
+            berichtBefehle.Add(mProjekt.DropDownItems.Add("Bericht", null, (s, e) => berichtErstellen(false, false)));
+            berichtBefehle.Add(mProjekt.DropDownItems.Add("Bericht mit Preisliste", null, (s, e) => berichtErstellen(true, false)));
+            berichtBefehle.Add(mProjekt.DropDownItems.Add("Bericht neutral", null, (s, e) => berichtErstellen(false, true)));
+            berichtBefehle.Add(mProjekt.DropDownItems.Add(woUeb.gibText(354, "Materialliste") + " (PDF)", null, (s, e) => materiallisteErstellen(true)));
+            mProjekt.DropDownOpening += (s, e) => aktualisiereSchaltflaechen();
             mProjekt.DropDownItems.Add(new ToolStripSeparator());
             mProjekt.DropDownItems.Add("Beenden", null, (s, e) => Close());
 
@@ -270,11 +272,15 @@ namespace TELLAREX
         }
 
         /// <summary>
-        /// Wird von den Seiten nach jeder Eingabe aufgerufen.
+        /// Wird von den Seiten nach jeder Eingabe aufgerufen: Speichern braucht Änderungen, der Bericht ein Grundgerät.
         /// </summary>
         private void aktualisiereSchaltflaechen()
         {
             mSpeichern.Enabled = projekt.modifiziert || projektDatei == null;
+            foreach (ToolStripItem befehl in berichtBefehle)
+            {
+                befehl.Enabled = projekt.geraetedaten.grundgeraet != Grundgeraet.undef;
+            }
             this.Text = "TELLAREX - " + (projektDatei == null ? projekt.projektdaten.projektName : Path.GetFileName(projektDatei)) + (projekt.modifiziert ? " *" : "");
         }
 
