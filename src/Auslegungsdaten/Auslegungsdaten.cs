@@ -171,7 +171,9 @@ namespace TELLAREX.Auslegungsdaten
                     {
                         foreach (Raum raum in meineEtage.raeume)
                         {
-                            if (raum.lufttyp == Lufttyp.zuluft)
+                            // Rooms that get their device later in the same pass are shared out
+                            // when their own device is added.
+                            if (raum.lufttyp == Lufttyp.zuluft && raum.pushpullGeraet != null)
                             {
                                 if (groessterZuluftraum == null)
                                 {

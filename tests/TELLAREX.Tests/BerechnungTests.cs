@@ -29,5 +29,20 @@ namespace TELLAREX.Tests
             Assert.Equal(20f, Luft(p, Raumtyp.wc), 3);
             Assert.Equal(40f, Luft(p, Raumtyp.bad_dusche), 3);
         }
+
+        [Fact]
+        public void PushPull_gibtDemGroesstenZuluftraumZweiGeraete()
+        {
+            Projekt p = Hilfen.Einfamilienhaus();
+            foreach (Raum r in p.gebaeudedaten.etagen.SelectMany(e => e.raeume).ToList())
+            {
+                r.fuegeRaumPPSystemAnhandStandardVorgabeHinzu(r.raumtyp);
+            }
+
+            // 60 m² Zuluftfläche: 11 + 1,15 · 60 − 0,002 · 60² = 72,8 m³/h, über 3 Zulufträume mehr als 21 je Raum.
+            Assert.Equal(2, p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == Raumtyp.wohnzimmer).pushpullGeraet.anzahl);
+            Assert.Equal(42, p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == Raumtyp.wohnzimmer).pushpullGeraet.maxVolStromFuerAnzeige);
+            Assert.Equal(1, p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == Raumtyp.schlafzimmer).pushpullGeraet.anzahl);
+        }
     }
 }
