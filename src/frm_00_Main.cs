@@ -69,16 +69,10 @@ namespace TELLAREX
             woUeb = new QuadaRo(jsonObjekt);
             EnumHelper.setUebersetzungsObjekt(woUeb);
 
-            Konstante.ArtikelPoolVomProjekt = "DE";
-            Konstante.AktPreisliste = Konstante.StandardPreisliste_EUR;
             woPreisliste = new WolfPreisliste(jsonObjekt);
-            woPreisliste.setzePreisliste(Konstante.AktPreisliste, Konstante.StandardPreisliste_EUR);
-
             jsonLG = new JsonLueftungsgeraet();
             jsonLG.woUe = woUeb;
-
-            projekt = new Projekt();
-            projekt.gebaeudedaten._berechnungskern = projekt.berechnungskern;
+            projekt = legeProjektAn();
 
             InitializeComponent();
             if (args != null && args.Length > 0 && File.Exists(args[0]))
@@ -311,12 +305,20 @@ namespace TELLAREX
             {
                 return;
             }
-            Projekt neu = new Projekt();
-            neu.gebaeudedaten._berechnungskern = neu.berechnungskern;
+            uebernehmeProjekt(legeProjektAn(), null);
+        }
+
+        /// <summary>
+        /// Ein neues Projekt mit dem deutschen Artikelpool und der Standardpreisliste.
+        /// </summary>
+        private Projekt legeProjektAn()
+        {
             Konstante.ArtikelPoolVomProjekt = "DE";
             Konstante.AktPreisliste = Konstante.StandardPreisliste_EUR;
             woPreisliste.setzePreisliste(Konstante.AktPreisliste, Konstante.StandardPreisliste_EUR);
-            uebernehmeProjekt(neu, null);
+            Projekt neu = new Projekt();
+            neu.gebaeudedaten._berechnungskern = neu.berechnungskern;
+            return neu;
         }
 
         private void oeffnen()
@@ -342,7 +344,6 @@ namespace TELLAREX
             Projekt geladen;
             try
             {
-                projekt.leereLogVorDemLaden();
                 using (StreamReader reader = new StreamReader(pfad))
                 {
                     geladen = (Projekt)new XmlSerializer(typeof(Projekt)).Deserialize(reader);
@@ -354,6 +355,8 @@ namespace TELLAREX
                 MessageBox.Show(Resources.FehlerBeimLaden + "\r\n" + ex.Message, Resources.Fehler, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // Erst nach einem gelesenen Projekt, damit ein Fehler das aktuelle Projekt nicht verändert.
+            projekt.leereLogVorDemLaden();
             geladen.nachLadenVonProjektAlleEtagenRaeumeVentileNeuVerknuepfen();
             geladen.baueNachLadenVentileAufNeueDesignventileUm();
             geladen.pruefeVentilposition();
