@@ -317,6 +317,8 @@ namespace TELLAREX
             Konstante.AktPreisliste = Konstante.StandardPreisliste_EUR;
             woPreisliste.setzePreisliste(Konstante.AktPreisliste, Konstante.StandardPreisliste_EUR);
             Projekt neu = new Projekt();
+            neu.artikelpool = Konstante.ArtikelPoolVomProjekt;
+            neu.plist = Konstante.AktPreisliste;
             neu.gebaeudedaten._berechnungskern = neu.berechnungskern;
             return neu;
         }
@@ -504,7 +506,13 @@ namespace TELLAREX
 
         private void einstellungen()
         {
+            string pool = Konstante.ArtikelPoolVomProjekt;
+            string liste = Konstante.AktPreisliste;
             new frm_00a_Speichermanagement(speicherOption, woUeb, jsonObjekt).ShowDialog();
+            if (pool != Konstante.ArtikelPoolVomProjekt || liste != Konstante.AktPreisliste)
+            {
+                projekt.modifiziert = true;
+            }
             projekt.artikelpool = Konstante.ArtikelPoolVomProjekt;
             projekt.plist = Konstante.AktPreisliste;
             woPreisliste.setzePreisliste(Konstante.AktPreisliste, Konstante.StandardPreisliste_EUR);
@@ -521,7 +529,12 @@ namespace TELLAREX
         private void spracheWaehlen()
         {
             frm_00e_Erststart sprache = new frm_00e_Erststart();
+            sprache.gewaehlteSprache = Konstante.UISprache;
             sprache.ShowDialog();
+            if (sprache.gewaehlteSprache == Konstante.UISprache)
+            {
+                return;
+            }
             GeneralMethods.WritePrivateProfileString("Option", "Sprache", sprache.gewaehlteSprache, speicherOption.EinstellungenSpeicherpfad + "BelriZo.ini");
             MessageBox.Show(Resources.Hinweis_Neustarten, woUeb.gibText(369, "Sprache"), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

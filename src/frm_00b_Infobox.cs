@@ -100,7 +100,7 @@ namespace TELLAREX
             // fallback text when a key is missing.
             lblProjekte.Text = WoUeb.gibText(336, "Projekte verwalten") + ": " + GeneralMethods.GetPrivateProfileString("Speichermanagement", "Projekte", "de-DE", speicherOption.EinstellungenSpeicherpfad + "BelriZo.ini");
             lblBerichte.Text = WoUeb.gibText(334, "Berichte verwalten") + ": " + GeneralMethods.GetPrivateProfileString("Speichermanagement", "Berichte", "de-DE", speicherOption.EinstellungenSpeicherpfad + "BelriZo.ini");
-            lblEinstellungen.Text = WoUeb.gibText(332, "Einstellungen") + ": " + GeneralMethods.GetPrivateProfileString("Speichermanagement", "Berichte", "de-DE", speicherOption.EinstellungenSpeicherpfad + "BelriZo.ini");
+            lblEinstellungen.Text = WoUeb.gibText(332, "Einstellungen") + ": " + GeneralMethods.GetPrivateProfileString("Speichermanagement", "Settings", "de-DE", speicherOption.EinstellungenSpeicherpfad + "BelriZo.ini");
 
             // ********* Log ******************
             lblFehler.Text = WoUeb.gibText(382, "Fehler") + ":";

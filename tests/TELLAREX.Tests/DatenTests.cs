@@ -32,6 +32,7 @@ namespace TELLAREX.Tests
 
         [Theory]
         [InlineData("TELLAREX 180 Excellent", 250, "TELLAREX 300 Excellent")]
+        [InlineData("TELLAREX-2 225", 120, "TELLAREX-2 225")]
         [InlineData("TELLAREX-2 600", 650, "zG")]
         public void Baugroessenvorschlag_nenntDieNaechstgroessereBaugroesse(string baugroesse, double volumenstrom, string vorschlag)
         {

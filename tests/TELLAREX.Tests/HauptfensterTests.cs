@@ -66,6 +66,27 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
+        public void Oeffnen_nachDerGebaeudeseite_behaeltLuftmengeProPersonUndLuftmengen()
+        {
+            frm_00_Main main = StarteMitHaus("Haus Personen");
+            main.Projekt.gebaeudedaten.personenAnzahl = 5;
+            main.Projekt.gebaeudedaten.luftmengeProPerson = LuftmengeProPerson._40;
+            main.Projekt.berechneProjekt();
+            string datei = Path.Combine(Path.GetTempPath(), "tellarex_test_personen.xml");
+            Assert.True(main.speichereProjekt(datei));
+            frm_00_Main zweites = Starte();
+            zweites.Show();
+            zweites.zeigeSeite(2);
+
+            zweites.oeffneProjekt(datei);
+
+            Assert.Equal(LuftmengeProPerson._40, zweites.Projekt.gebaeudedaten.luftmengeProPerson);
+            Assert.Equal(main.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).Select(r => r.luftmengeDesRaumes),
+                         zweites.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).Select(r => r.luftmengeDesRaumes));
+            zweites.Dispose();
+        }
+
+        [Fact]
         public void Bericht_schreibtEinPdfMitDemProjektnamen()
         {
             frm_00_Main main = StarteMitHaus("Haus Bericht");
