@@ -619,11 +619,14 @@ namespace TELLAREX
                 }
 
                 //Prüfen, ob Raumtyp bereits vorhanden und alles passend zuweisen
-                if (this.dataGrid[col, row].Value != null)
+                // The edited text is read: Mono shows no value in the entry row until its edit
+                // has ended (.NET already holds it as the value, and an empty cell shows "").
+                string raumtypText = this.dataGrid[col, row].EditedFormattedValue.ToString();
+                if (raumtypText != "")
                 {
                     // The cell holds the translated type text, which is mapped back to the enum
                     // through its description.
-                    Raumtyp tempRaumtyp = (Raumtyp)EnumHelper.GetEnumVonBeschreibung(this.dataGrid[col, row].Value.ToString(), typeof(Raumtyp));
+                    Raumtyp tempRaumtyp = (Raumtyp)EnumHelper.GetEnumVonBeschreibung(raumtypText, typeof(Raumtyp));
 
                     //Prüfen, ob Raumtyp ein "undef" trägt und zu einem korrekten Raumtyp konvertieren
                     if (!this.raumtypKorrekt(tempRaumtyp))
@@ -656,7 +659,7 @@ namespace TELLAREX
                     //Weitere Raumdaten zulassen
                     this.setzeBearbeitsungsmodusFuerZeile(true, row);
                     meinProjekt.schreibeLogInDatei("Raum " + this.aktRaum.nr + ": Raumtyp geändert - " + this.aktRaum.raumtyp);
-                }//if (this.dataGrid[col, row].Value != null)
+                }//if (raumtypText != "")
             }//if (this.aktEtage != null)
         }//Ende Methode: verwalteRaum
 
@@ -947,7 +950,13 @@ namespace TELLAREX
         private void dataGrid_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // CellValidated fires whenever a cell loses focus, changed or not. Every leave
-            // therefore writes the cell back into the model.
+            // therefore writes the cell back into the model. Mono raises it before it assigns
+            // the edited value (.NET after), so a pending edit is assigned here first.
+            DataGridViewCell zelle = this.dataGrid[e.ColumnIndex, e.RowIndex];
+            if (!Equals(zelle.EditedFormattedValue, zelle.FormattedValue))
+            {
+                zelle.Value = zelle.ParseFormattedValue(zelle.EditedFormattedValue, zelle.InheritedStyle, null, null);
+            }
             this.schreibeEingabenInObjekt_Raumdaten(e);
         }
 

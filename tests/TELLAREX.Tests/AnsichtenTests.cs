@@ -40,6 +40,30 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
+        public void Raumseite_einmalBestaetigteEingaben_erreichenDenRaum()
+        {
+            frm_00_Main main = HauptfensterTests.Starte();
+            main.Show();
+            main.zeigeSeite(3);
+            DataGridView tabelle = main.gibSeite(3).Controls.Find("dataGrid", true).OfType<DataGridView>().Single();
+
+            // Typ in der Eingabezeile, dann die Länge: jede Zelle wird genau einmal bestätigt.
+            tabelle.CurrentCell = tabelle[(int)RaumdatenGrid.raumTyp, 0];
+            tabelle.BeginEdit(true);
+            ((ComboBox)tabelle.EditingControl).SelectedItem = Raumtyp.wohnzimmer.GetUebersetzungsText();
+            tabelle.EndEdit();
+            tabelle.CurrentCell = tabelle[(int)RaumdatenGrid.laenge, 0];
+            tabelle.BeginEdit(true);
+            tabelle.EditingControl.Text = "6";
+            tabelle.EndEdit();
+
+            Raum raum = main.Projekt.gebaeudedaten.gibMirEtage(Stockwerke.Erdgeschoss).raeume.Single();
+            Assert.Equal(Raumtyp.wohnzimmer, raum.raumtyp);
+            Assert.Equal(6f, raum.laenge);
+            main.Dispose();
+        }
+
+        [Fact]
         public void JederDialog_laesstSichErstellen()
         {
             Hilfen.Vorbereiten();
