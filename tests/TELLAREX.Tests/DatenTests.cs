@@ -74,5 +74,20 @@ namespace TELLAREX.Tests
             Assert.All(p.materialliste.materialien, m => Assert.False(string.IsNullOrEmpty(m.Bezeichnung)));
             Assert.All(p.materialliste.materialien, m => Assert.True(m.Einzelpreis > 0, m.Artnr));
         }
+
+        [Fact]
+        public void Materialliste_nenntDieArtikelnummernDesArtikelpools()
+        {
+            Konstante.ArtikelPoolVomProjekt = "RU";
+            Projekt p = Hilfen.Einfamilienhaus();
+            p.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+            p.geraetedaten.SetzeAnschluss(Anschlussvariante.L_40);
+            p.schlauchsystem.SchlauchID = (int)Schlauchsysteme.rund_75;
+            p.berechneProjekt();
+
+            p.materialliste.baueMateriallisteNeuAuf(p, jsonLG, wopl, woUeb);
+
+            Assert.All(p.materialliste.materialien, m => Assert.True(!string.IsNullOrEmpty(m.ArtnrExport) && m.ArtnrExport != m.Artnr, m.Artnr));
+        }
     }
 }
