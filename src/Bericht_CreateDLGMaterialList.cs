@@ -336,10 +336,14 @@ namespace TELLAREX
                 // no underscore after its first character.
                 if (menge > 0 && material.Artnr.IndexOf("_") <= 0)
                 {
+                    // With one unit an entry takes one row: iTextSharp.LGPLv2.Core drops the cell that
+                    // follows a row covered wholly by row spans, and it leaves the picture out of the
+                    // height of a spanned row.
+                    bool zweiZeilen = berechneMultiflatMenge(menge) > menge;
                     /*
                      * Spalte 1
                      */
-                    PdfPCell cell1 = Zelle_AlignRechts(positionsnr.ToString(), schwarzeSchrift(schriftgroesse), mitRahmen); cell1.Rowspan = 2; cell1.PaddingRight = 2;
+                    PdfPCell cell1 = Zelle_AlignRechts(positionsnr.ToString(), schwarzeSchrift(schriftgroesse), mitRahmen); cell1.Rowspan = zweiZeilen ? 2 : 1; cell1.PaddingRight = 2;
                     tabelle_Matrialliste.AddCell(cell1);
                     // Position numbers count only the entries that are printed, so skipped
                     // materials leave no gaps.
@@ -347,28 +351,26 @@ namespace TELLAREX
                     /*
                      * Spalte 2
                      */
-                    tabelle_Matrialliste.AddCell(Zelle_AlignMitte_RowSpan2(material.ArtnrExport, schwarzeSchrift(schriftgroesse), mitRahmen));
+                    tabelle_Matrialliste.AddCell(zweiZeilen ? Zelle_AlignMitte_RowSpan2(material.ArtnrExport, schwarzeSchrift(schriftgroesse), mitRahmen) : Zelle_AlignMitte(material.ArtnrExport, schwarzeSchrift(schriftgroesse), mitRahmen));
                     /*
                      * Spalte 3
                      */
-                    tabelle_Matrialliste.AddCell(Zelle_ArtikelBild_RowSpan2(material.Artnr, mitRahmen));
+                    tabelle_Matrialliste.AddCell(zweiZeilen ? Zelle_ArtikelBild_RowSpan2(material.Artnr, mitRahmen) : Zelle_ArtikelBild(material.Artnr, mitRahmen));
                     /*
                      * Spalte 4
                      */
-                    tabelle_Matrialliste.AddCell(Zelle_AlignLinks_RowSpan2(material.uebersetzteBezeichnung, schwarzeSchrift(schriftgroesse), mitRahmen));
+                    tabelle_Matrialliste.AddCell(zweiZeilen ? Zelle_AlignLinks_RowSpan2(material.uebersetzteBezeichnung, schwarzeSchrift(schriftgroesse), mitRahmen) : Zelle_AlignLinks(material.uebersetzteBezeichnung, schwarzeSchrift(schriftgroesse), mitRahmen));
 
                     if (mitPreisen)
                     {
                         /*
                          * Spalte 5
                          */
-                        tabelle_Matrialliste.AddCell(Zelle_AlignRechts_RowSpan2(material.Einzelpreis.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
+                        tabelle_Matrialliste.AddCell(zweiZeilen ? Zelle_AlignRechts_RowSpan2(material.Einzelpreis.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen) : Zelle_AlignRechts(material.Einzelpreis.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
                     }
                     // With more than one identical unit, each entry takes two rows: the
                     // single-unit quantity and price on the first row, and the scaled values in
-                    // grey on the second. With one unit the quantity and price cells span both
-                    // rows instead. Columns 1 to 5 always span two rows, so both paths fill the
-                    // same grid.
+                    // grey on the second, while columns 1 to 5 span both rows.
                     if (berechneMultiflatMenge(menge) > menge)
                     {
                         /*
@@ -378,7 +380,7 @@ namespace TELLAREX
                     }
                     else
                     {
-                        tabelle_Matrialliste.AddCell(Zelle_AlignMitte_RowSpan2(menge.ToString(), schwarzeSchrift(schriftgroesse), mitRahmen));
+                        tabelle_Matrialliste.AddCell(Zelle_AlignMitte(menge.ToString(), schwarzeSchrift(schriftgroesse), mitRahmen));
                     }
 
                     // Calculated even without price columns, because the totals are summed
@@ -395,7 +397,7 @@ namespace TELLAREX
                         }
                         else
                         {
-                            tabelle_Matrialliste.AddCell(Zelle_AlignRechts_RowSpan2(gesamtpreisfuerPosition.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
+                            tabelle_Matrialliste.AddCell(Zelle_AlignRechts(gesamtpreisfuerPosition.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
                         }
                     }
 
