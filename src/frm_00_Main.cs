@@ -232,7 +232,6 @@ namespace TELLAREX
             if (aktSeite != null && aktSeite != seite)
             {
                 aktSeite.Hide();
-                pSeite.Controls.Remove(aktSeite);
             }
             bool modifiziert = projekt.modifiziert;
             projekt.berechneProjekt();
