@@ -1309,8 +1309,9 @@ namespace TELLAREX
                             Thread.Sleep(250);
                         }
                         // A Bitmap built from a file keeps that file open until the Bitmap is
-                        // disposed, which disposeVorschau does.
-                        this.vorschau = new Bitmap(pfad);
+                        // disposed, which disposeVorschau does. System.Drawing opens the file
+                        // itself (Mono: natively, past MONO_IOMAP), so it gets the native separator.
+                        this.vorschau = new Bitmap(pfad.Replace('\\', Path.DirectorySeparatorChar));
 
                         picZeichnungsvorschau.Image = vorschau;
                         aktVorschau = dokumentID;
