@@ -220,7 +220,6 @@ namespace TELLAREX
 
         private void b_OK_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
         }
 
