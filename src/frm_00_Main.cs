@@ -164,7 +164,7 @@ namespace TELLAREX
 
             ToolStripMenuItem mInfo = new ToolStripMenuItem(woUeb.gibText(348, "Info"));
             mInfo.DropDownItems.Add(woUeb.gibText(348, "Info") + " ...", null, (s, e) => infobox());
-            mInfo.DropDownItems.Add(woUeb.gibText(340, "Aktualisieren") + " ...", null, (s, e) => new frm_00d_Aktualisierung(Konstante.hvh, woUeb).ShowDialog());
+            mInfo.DropDownItems.Add(woUeb.gibText(340, "Aktualisieren") + " ...", null, (s, e) => { if (new frm_00d_Aktualisierung(Konstante.hvh, woUeb).ShowDialog() == DialogResult.Abort) Close(); });
             mInfo.DropDownItems.Add(woUeb.gibText(381, "TELLAREX-Fehlerbericht") + " ...", null, (s, e) => new frm_00c_Fehler(woUeb).ShowDialog());
 
             menue.Items.AddRange(new ToolStripItem[] { mProjekt, mEinstellungen, mInfo });
@@ -514,7 +514,11 @@ namespace TELLAREX
         {
             frm_00b_Infobox info = new frm_00b_Infobox(Konstante.hvh, projekt, woUeb);
             info.DialogZumProjektSpeichernAnzeigen += frageNachSpeichern;
-            info.ShowDialog();
+            // Abort: die Aktualisierung wurde gestartet, das Programm endet (wie beim Schließen des Fensters).
+            if (info.ShowDialog() == DialogResult.Abort)
+            {
+                Close();
+            }
         }
 
         private void spracheWaehlen()

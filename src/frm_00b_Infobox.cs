@@ -261,10 +261,9 @@ namespace TELLAREX
                 System.Diagnostics.Process.Start(LinkUpdate.Text);
             }
 
-            // Application.Exit ends the whole application, not only this dialog.
-            this.Dispose();
-            this.Close();
-            Application.Exit();
+            // Abort closes this dialog and the main window then ends the application (under Mono an
+            // Application.Exit inside a modal dialog leaves the application running).
+            this.DialogResult = DialogResult.Abort;
         }
 
         private void B_aktualisierenClick(object sender, EventArgs e)

@@ -53,9 +53,8 @@ namespace TELLAREX
             {
                 Process.Start(this.cwlsetup); 
             }
-            Dispose();
-            Close();
-            Application.Exit();
+            // Abort: the main window ends the application once this dialog is closed.
+            DialogResult = DialogResult.Abort;
         }
 
 
