@@ -59,11 +59,12 @@ namespace TELLAREX
 
         /// <summary>
         /// The single string goes to Process.Start as the file name, so a document or URL opens
-        /// with its associated program; on Unix that program is found through xdg-open.
+        /// with its associated program; on Unix that program is found through xdg-open, with
+        /// backslashes turned into slashes (MONO_IOMAP does not reach other programs).
         /// </summary>
         public static void runCMDCommand(string args)
         {
-            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + args + "\""); else Process.Start(args);
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + args.Replace('\\', '/') + "\""); else Process.Start(args);
         }
 
         /// <summary>
