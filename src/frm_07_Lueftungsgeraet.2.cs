@@ -306,6 +306,7 @@ namespace TELLAREX
         /// </summary>
         private void aktualisiereDezentraleGeraete(bool initialerVorschlagBeiNeuaufbauNachBaugroessenWechsel = false)
         {
+            tabelleWirdAufgebaut = true;
             if (meineGeraetedaten.IstGrundgeraet(Grundgeraet.PushPull))
             {
                 aktualisierePushPullGeraete(initialerVorschlagBeiNeuaufbauNachBaugroessenWechsel);
@@ -463,6 +464,7 @@ namespace TELLAREX
                 // current room.
                 berechneProzentualBelueftetenAnteilDerWohnflaeche(aktRaum, false, true);
             }
+            tabelleWirdAufgebaut = false;
         }
 
 

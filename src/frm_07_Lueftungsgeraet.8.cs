@@ -383,10 +383,12 @@ namespace TELLAREX
             MaleNachRaumtypEineZelleFarbig(e, Grundgeraet.TELLAREX_D_70);
         }
 
-        /// <summary>wird nach Änderungen in der Listenansicht aufgerufen und speichert die Eingaben in das Projektobjekt</summary>
+        /// <summary>wird nach Änderungen in der Listenansicht aufgerufen und speichert die Eingaben in das Projektobjekt; die Werte,
+        /// die der Neuaufbau selbst schreibt, werden übergangen, weil Mono dies auch für unveränderte Werte auslöst</summary>
         private void dataGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            schreibeEingabenInObjekt_CWLDDaten(e);
+            if (!tabelleWirdAufgebaut)
+                schreibeEingabenInObjekt_CWLDDaten(e);
         }
 
         /// <summary>anzahl, bzw. zubehör oder ausführung wird an alle DGs eines Raums übergeben. </summary>
@@ -486,8 +488,9 @@ namespace TELLAREX
                             break;
                     }
                 }
-                // The unit view is refreshed even when the cell was empty and nothing was stored.
-                aktualisiereDezentraleGeraete(false);
+                // The unit view is refreshed even when the cell was empty and nothing was stored,
+                // once the grid has finished the commit, because the refresh clears its rows.
+                BeginInvoke((MethodInvoker)delegate { aktualisiereDezentraleGeraete(false); });
             }
         }
 
@@ -583,7 +586,7 @@ namespace TELLAREX
                             break;
                     }
                 }
-                aktualisiereDezentraleGeraete(false);
+                BeginInvoke((MethodInvoker)delegate { aktualisiereDezentraleGeraete(false); });
             }
         }
 
@@ -816,7 +819,8 @@ namespace TELLAREX
 
         private void dgPP_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            schreibeEingabenIn_PushPullObjekt(e);
+            if (!tabelleWirdAufgebaut)
+                schreibeEingabenIn_PushPullObjekt(e);
         }
 
         private void dgPP_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -30,6 +30,8 @@ namespace TELLAREX
 
         List<Raum> raeumeAufDieLuftVerteiltWerdenMuss = null;
 
+        bool tabelleWirdAufgebaut;
+
         MatListenEintrag mleInbt_ohne = null;
         MatListenEintrag mleInbt_mit = null;
 

@@ -40,6 +40,26 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
+        public void D70Tabelle_nimmtDieAnzahlDerGeraeteEinesRaumsAn()
+        {
+            frm_00_Main main = HauptfensterTests.StarteMitHaus("Haus D 70");
+            main.Projekt.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+            main.Show();
+            main.zeigeSeite(7);
+            Form seite = main.gibSeite(7);
+            ComboBox baugroesse = seite.Controls.Find("cBoxBaugroesse", true).OfType<ComboBox>().Single();
+            baugroesse.SelectedIndex = baugroesse.Items.IndexOf("TELLAREX D 70");
+
+            DataGridView tabelle = seite.Controls.Find("dataGrid", true).OfType<DataGridView>().Single();
+            tabelle.CurrentCell = tabelle[(int)CWLDGrid.anzahl, 0];
+            tabelle[(int)CWLDGrid.anzahl, 0].Value = 3;
+            Application.DoEvents();
+
+            Assert.Equal(3, main.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).First().tellarexDs.Count);
+            main.Dispose();
+        }
+
+        [Fact]
         public void JederDialog_laesstSichErstellen()
         {
             Hilfen.Vorbereiten();
