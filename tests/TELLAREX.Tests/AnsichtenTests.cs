@@ -67,7 +67,7 @@ namespace TELLAREX.Tests
         public void D70Tabelle_nimmtDieAnzahlDerGeraeteEinesRaumsAn()
         {
             frm_00_Main main = HauptfensterTests.StarteMitHaus("Haus D 70");
-            main.Projekt.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+            main.Projekt.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_225);
             main.Show();
             main.zeigeSeite(7);
             Form seite = main.gibSeite(7);
