@@ -461,12 +461,14 @@ namespace TELLAREX {
                 // then are their controls enabled and filled.
                 if (rbBerechnungDIN1946_6.Checked) {
                     schalteEnableFuerPersonenAnzahlberechnung(true);
+                    // Each combo's handler writes both values into the model, so the count is read first.
+                    int personenAnzahl = meineGebaeudedaten.personenAnzahl;
                     // As with the maximum airflow combo, the item text must equal the enum value's
                     // string, or nothing is selected.
                     cbMinVolProPerson.SelectedIndex = cbMinVolProPerson.Items.IndexOf(EnumHelper.GetWertVonEnum(meineGebaeudedaten.luftmengeProPerson).ToString());
                     // A person count not among the items gives -1. The recalculation below then
                     // stores 0 persons.
-                    cbPersonenanzahl.SelectedIndex = cbPersonenanzahl.Items.IndexOf(meineGebaeudedaten.personenAnzahl.ToString());
+                    cbPersonenanzahl.SelectedIndex = cbPersonenanzahl.Items.IndexOf(personenAnzahl.ToString());
                     // The model is recalculated from the combos just set. It receives the count
                     // derived from the combo position, not the stored one.
                     berechneZuluftAnhandPersonen(null, null);

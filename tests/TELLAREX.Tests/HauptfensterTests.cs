@@ -81,6 +81,7 @@ namespace TELLAREX.Tests
             zweites.oeffneProjekt(datei);
 
             Assert.Equal(LuftmengeProPerson._40, zweites.Projekt.gebaeudedaten.luftmengeProPerson);
+            Assert.Equal(5, zweites.Projekt.gebaeudedaten.personenAnzahl);
             Assert.Equal(main.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).Select(r => r.luftmengeDesRaumes),
                          zweites.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).Select(r => r.luftmengeDesRaumes));
             zweites.Dispose();
