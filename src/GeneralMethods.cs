@@ -58,6 +58,18 @@ namespace TELLAREX
         }
 
         /// <summary>
+        /// Assigns a cell's pending edit to its value. Mono raises CellValidated before it assigns
+        /// the edited value (.NET after, so there nothing is pending).
+        /// </summary>
+        public static void uebernehmeOffeneEingabe(DataGridViewCell zelle)
+        {
+            if (!Equals(zelle.EditedFormattedValue, zelle.FormattedValue))
+            {
+                zelle.Value = zelle.ParseFormattedValue(zelle.EditedFormattedValue, zelle.InheritedStyle, null, null);
+            }
+        }
+
+        /// <summary>
         /// The single string goes to Process.Start as the file name, so a document or URL opens
         /// with its associated program; on Unix that program is found through xdg-open, with
         /// backslashes turned into slashes (MONO_IOMAP does not reach other programs).

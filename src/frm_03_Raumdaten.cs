@@ -950,13 +950,8 @@ namespace TELLAREX
         private void dataGrid_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // CellValidated fires whenever a cell loses focus, changed or not. Every leave
-            // therefore writes the cell back into the model. Mono raises it before it assigns
-            // the edited value (.NET after), so a pending edit is assigned here first.
-            DataGridViewCell zelle = this.dataGrid[e.ColumnIndex, e.RowIndex];
-            if (!Equals(zelle.EditedFormattedValue, zelle.FormattedValue))
-            {
-                zelle.Value = zelle.ParseFormattedValue(zelle.EditedFormattedValue, zelle.InheritedStyle, null, null);
-            }
+            // therefore writes the cell back into the model, with a pending edit assigned first.
+            GeneralMethods.uebernehmeOffeneEingabe(this.dataGrid[e.ColumnIndex, e.RowIndex]);
             this.schreibeEingabenInObjekt_Raumdaten(e);
         }
 

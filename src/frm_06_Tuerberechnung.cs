@@ -243,13 +243,7 @@ namespace TELLAREX
         // - - - Tabellenfunktionen - - -
         private void dataGrid_CellValidated(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            // Mono raises CellValidated before it assigns the edited value (.NET after), so a
-            // pending edit is assigned here first.
-            DataGridViewCell zelle = dataGrid[e.ColumnIndex, e.RowIndex];
-            if (!Equals(zelle.EditedFormattedValue, zelle.FormattedValue))
-            {
-                zelle.Value = zelle.ParseFormattedValue(zelle.EditedFormattedValue, zelle.InheritedStyle, null, null);
-            }
+            GeneralMethods.uebernehmeOffeneEingabe(dataGrid[e.ColumnIndex, e.RowIndex]);
             // This relies on RowEnter having already set aktRaum for the row being edited.
             if (e.ColumnIndex == EnumHelper.GetWertVonEnum(Tuergrid.tuerbreite))
             {
