@@ -1639,12 +1639,15 @@ namespace TELLAREX.Lüftungsgerät
                             ErlaubteGroessereBaugroessen.Add(EnumHelper.GetUebersetzungsText(Grundgeraet.TELLAREX_2_600));
                             break;
                         case "2":
-                            VolumenstoemeFuerSelektierteBaugroesse.Add(225);
+                            if (i <= 225)
+                            {
+                                VolumenstoemeFuerSelektierteBaugroesse.Add(225);
+                                ErlaubteGroessereBaugroessen.Add(EnumHelper.GetUebersetzungsText(Grundgeraet.TELLAREX_2_225));
+                            }
                             VolumenstoemeFuerSelektierteBaugroesse.Add(325);
                             VolumenstoemeFuerSelektierteBaugroesse.Add(400);
                             VolumenstoemeFuerSelektierteBaugroesse.Add(450);
                             VolumenstoemeFuerSelektierteBaugroesse.Add(600);
-                            ErlaubteGroessereBaugroessen.Add(EnumHelper.GetUebersetzungsText(Grundgeraet.TELLAREX_2_225));
                             ErlaubteGroessereBaugroessen.Add(EnumHelper.GetUebersetzungsText(Grundgeraet.TELLAREX_2_325));
                             ErlaubteGroessereBaugroessen.Add(EnumHelper.GetUebersetzungsText(Grundgeraet.TELLAREX_2_400));
                             ErlaubteGroessereBaugroessen.Add(EnumHelper.GetUebersetzungsText(Grundgeraet.TELLAREX_2_450));

@@ -33,6 +33,7 @@ namespace TELLAREX.Tests
         [Theory]
         [InlineData("TELLAREX 180 Excellent", 250, "TELLAREX 300 Excellent")]
         [InlineData("TELLAREX-2 225", 120, "TELLAREX-2 225")]
+        [InlineData("TELLAREX-2 325", 55, "TELLAREX-2 325")]
         [InlineData("TELLAREX-2 600", 650, "zG")]
         public void Baugroessenvorschlag_nenntDieNaechstgroessereBaugroesse(string baugroesse, double volumenstrom, string vorschlag)
         {
@@ -74,6 +75,22 @@ namespace TELLAREX.Tests
             Assert.True(p.materialliste.materialien.Count > 10);
             Assert.All(p.materialliste.materialien, m => Assert.False(string.IsNullOrEmpty(m.Bezeichnung)));
             Assert.All(p.materialliste.materialien, m => Assert.True(m.Einzelpreis > 0, m.Artnr));
+        }
+
+        [Fact]
+        public void Materialliste_einesDN125GeraetsMitFlachdachfortluft_hatFuerJedenArtikelNameUndPreis()
+        {
+            Projekt p = Hilfen.Einfamilienhaus();
+            p.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_225);
+            p.geraetedaten.SetzeAnschluss(Anschlussvariante.L_40);
+            p.geraetedaten.fortluft.art = Durchbruch.Flachdach;
+            p.geraetedaten.fortluft.farbe = Farbe.Schwarz;
+            p.berechneProjekt();
+
+            p.materialliste.baueMateriallisteNeuAuf(p, jsonLG, wopl, woUeb);
+
+            Assert.Contains(p.materialliste.materialien, m => m.Artnr == "2577004");
+            Assert.All(p.materialliste.materialien, m => Assert.True(!string.IsNullOrEmpty(m.Bezeichnung) && m.Einzelpreis > 0, m.Artnr));
         }
 
         [Fact]
