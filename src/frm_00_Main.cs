@@ -231,6 +231,7 @@ namespace TELLAREX
             Form seite = gibSeite(nr);
             if (aktSeite != null && aktSeite != seite)
             {
+                verwirfAbgelehnteEingaben(aktSeite);
                 aktSeite.Hide();
             }
             bool modifiziert = projekt.modifiziert;
@@ -244,6 +245,23 @@ namespace TELLAREX
             aktSeite = seite;
             seite.Show();
             aktualisiereSchaltflaechen();
+        }
+
+        /// <summary>
+        /// Unter Mono bleibt eine Eingabe, die eine Tabelle ablehnt, beim Verlassen der Seite offen; sie wird wie mit Esc verworfen.
+        /// </summary>
+        private static void verwirfAbgelehnteEingaben(Control eltern)
+        {
+            foreach (Control c in eltern.Controls)
+            {
+                DataGridView tabelle = c as DataGridView;
+                if (tabelle != null && tabelle.IsCurrentCellInEditMode && !tabelle.EndEdit())
+                {
+                    tabelle.CancelEdit();
+                    tabelle.EndEdit();
+                }
+                verwirfAbgelehnteEingaben(c);
+            }
         }
 
         private void aktualisiereSeite(int nr, Form seite)
