@@ -371,7 +371,7 @@ namespace TELLAREX
                     // With more than one identical unit, each entry takes two rows: the
                     // single-unit quantity and price on the first row, and the scaled values in
                     // grey on the second, while columns 1 to 5 span both rows.
-                    if (berechneMultiflatMenge(menge) > menge)
+                    if (zweiZeilen)
                     {
                         /*
                          * Spalte 6
@@ -388,21 +388,14 @@ namespace TELLAREX
                     gesamtpreisfuerPosition = material.Einzelpreis * menge;
                     if (mitPreisen)
                     {
-                        if (berechneMultiflatMenge(menge) > menge)
-                        {
-                            /*
-                             * Spalte 7
-                             */
-                            tabelle_Matrialliste.AddCell(Zelle_AlignRechts(gesamtpreisfuerPosition.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
-                        }
-                        else
-                        {
-                            tabelle_Matrialliste.AddCell(Zelle_AlignRechts(gesamtpreisfuerPosition.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
-                        }
+                        /*
+                         * Spalte 7
+                         */
+                        tabelle_Matrialliste.AddCell(Zelle_AlignRechts(gesamtpreisfuerPosition.ToString("0.00"), schwarzeSchrift(schriftgroesse), mitRahmen));
                     }
 
 
-                    if (berechneMultiflatMenge(menge) > menge)
+                    if (zweiZeilen)
                     {
                         /*
                      * zweite Zeile für Multiflat
@@ -414,7 +407,7 @@ namespace TELLAREX
                     }
                     if (mitPreisen)
                     {
-                        if (berechneMultiflatMenge(menge) > menge)
+                        if (zweiZeilen)
                         {
                             tabelle_Matrialliste.AddCell(Zelle_AlignRechts(gesamtpreisfuerMultiflatPosition.ToString("0.00"), graueSchrift(schriftgroesse), mitRahmen));
                         }
