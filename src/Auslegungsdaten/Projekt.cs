@@ -765,6 +765,7 @@ namespace TELLAREX.Auslegungsdaten
             float tmpAussenLuftAbluft = gebaeudedaten.berechneGesamtAbluftDesGebaeudes();
             float maxLuft = Math.Max(tmpAussenLuftZuluft, tmpAussenLuftAbluft);
             gebaeudedaten.aussenluftGebaeude = maxLuft;
+            gebaeudedaten.aussenluftGrundlueftung = maxLuft;
         }
 
         public int AnzahlVerteiler
@@ -1384,6 +1385,12 @@ namespace TELLAREX.Auslegungsdaten
                     raum.additiveLuftmenge = (float)Math.Round(raum.additiveLuftmenge, 4);
                     raum.BerechnungVentile();
                 }
+            }
+            // Under es-ES the standard's formulas start from the larger of total supply and
+            // extract air, as the concept page shows it.
+            if (berechnungskern == Lüftungsgerät.Berechnungskern.es_ES && gebaeudedaten.berechnungsbasis == Lüftungsgerät.Berechnungsbasis.din_1946_6)
+            {
+                berechneAbluftbestimmung_ES();
             }
             berechneAnzahlVentile();
             berechneDrosselscheiben();

@@ -121,6 +121,24 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
+        public void SpanischerKern_gespeichertUndGeoeffnet_behaeltDieVentilatorstufen()
+        {
+            frm_00_Main main = StarteMitHaus("Haus ES");
+            main.setzeBerechnungskern(Berechnungskern.es_ES);
+            main.Projekt.berechneProjekt();
+            Gebaeudedaten vorher = main.Projekt.gebaeudedaten;
+            string datei = Path.Combine(Path.GetTempPath(), "tellarex_test_es.xml");
+            Assert.True(main.speichereProjekt(datei));
+
+            Gebaeudedaten nachher = Starte(datei).Projekt.gebaeudedaten;
+
+            Assert.Equal(vorher.berechneVentilatorStufe2(), nachher.berechneVentilatorStufe2());
+            Assert.Equal(vorher.berechneVentilatorStufe4(), nachher.berechneVentilatorStufe4());
+            Assert.Equal(vorher.berechneAussenluftIntensivlueftung(), nachher.berechneAussenluftIntensivlueftung());
+            Assert.False(float.IsNaN(nachher.berechneAussenluftIntensivlueftung()));
+        }
+
+        [Fact]
         public void Eingaben_aufzeichnenUndEinlesen_stelltDieSeiteWiederHer()
         {
             frm_00_Main main = Starte();
