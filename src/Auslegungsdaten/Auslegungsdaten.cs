@@ -142,18 +142,17 @@ namespace TELLAREX.Auslegungsdaten
             {
                 // This branch applies when each supply room would need at most 21. For example,
                 // 106 over 6 rooms is about 17.7, but 106 over 5 rooms is 21.2, which goes to the
-                // else branch. Here the fields of this instance are set, not those of each room's
-                // device.
+                // else branch. Here the fields of each supply room's device are set.
                 if (meinProjekt != null)
                 {
                     foreach (Etage meineEtage in meinProjekt.gebaeudedaten.etagen)
                     {
                         foreach (Raum raum in meineEtage.raeume)
                         {
-                            if (raum.lufttyp == Lufttyp.zuluft)
+                            if (raum.lufttyp == Lufttyp.zuluft && raum.pushpullGeraet != null)
                             {
-                                maxVolStromFuerAnzeige = 21;
-                                anzahl = 1;
+                                raum.pushpullGeraet.maxVolStromFuerAnzeige = 21;
+                                raum.pushpullGeraet.anzahl = 1;
                             }
                         }
                     }
