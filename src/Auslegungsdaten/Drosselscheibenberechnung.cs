@@ -87,7 +87,7 @@ namespace TELLAREX.Auslegungsdaten {
                         if (typ == Lufttyp.zuluft) {
                             deltaPSystem = deltaPSystem + this.berechne_DeltaPKomponente(getZeta(Zeta.adapter_rund63_rund75_Zuluft), rund63_flaeche, Q_Ventil);
                         } else if (typ == Lufttyp.abluft) {
-                            deltaPSystem = deltaPSystem + this.berechne_DeltaPKomponente(getZeta(Zeta.adapter_flach100_rund75_Abluft), rund63_flaeche, Q_Ventil);
+                            deltaPSystem = deltaPSystem + this.berechne_DeltaPKomponente(getZeta(Zeta.adapter_rund63_rund75_Abluft), rund63_flaeche, Q_Ventil);
                         }
                     }
                     break;
@@ -215,13 +215,13 @@ namespace TELLAREX.Auslegungsdaten {
                 case Schlauchsysteme.rund_75:
                     if (raum.Ventilausfuehrung_Bodengitter()) {
                         if (ventil.anzahlSchlaeucheProVentil == 1) {
-                            anschlussZeta = berechne_DeltaPKomponente(getZeta(Zeta.rund63_AnschlussEckig_1Schlauch), rund75_flaeche, ventil.luftmenge);
+                            anschlussZeta = berechne_DeltaPKomponente(getZeta(Zeta.rund75_AnschlussEckig_1Schlauch), rund75_flaeche, ventil.luftmenge);
                         } else {
                             anschlussZeta = berechne_DeltaPKomponente(getZeta(Zeta.rund75_AnschlussEckig_2Schlauch), rund75_flaeche, ventil.luftmenge);
                         }
                     } else if (raum.lufttyp == Lufttyp.zuluft) {
                         if (ventil.anzahlSchlaeucheProVentil == 1) {
-                            anschlussZeta = berechne_DeltaPKomponente(getZeta(Zeta.rund63_bogen), rund75_flaeche, ventil.luftmenge);
+                            anschlussZeta = berechne_DeltaPKomponente(getZeta(Zeta.rund75_AnschlussRund_1Schlauch_Zuluft), rund75_flaeche, ventil.luftmenge);
                         } else {
                             anschlussZeta = berechne_DeltaPKomponente(getZeta(Zeta.rund75_AnschlussRund_2Schlauch_Zuluft), rund75_flaeche, ventil.luftmenge);
                         }
@@ -385,8 +385,8 @@ namespace TELLAREX.Auslegungsdaten {
                                 if (sekundaer != Schlauchsysteme.undef) {
                                     deltaP_Schlauchsystemsekundaer = this.ermittle_DeltaPSchlauchsystem(sekundaer, v, r.lufttyp, true);
                                 }
-                                // For rund_90 the adapter value is not recomputed, so it keeps
-                                // whatever value the previous valve left in it.
+                                // For rund_90 the adapter value is not recomputed and stays 0.
+                                deltaP_zeta_winkeladapter = 0;
                                 if (primaer != Schlauchsysteme.rund_90) {
                                     deltaP_zeta_winkeladapter = 0;
                                     deltaP_zeta_winkeladapter = this.ermittle_ZetaWinkeladapter(primaer, v.anzahlSchlaeucheProVentil, sekundaer, v.sekundaerAnzSchlaeucheProVentil);
@@ -444,17 +444,17 @@ namespace TELLAREX.Auslegungsdaten {
                         }
                     }
 
-                    // Both a supply and an extract valve must have been found in the first pass.
-                    // An index left at -1 makes these list lookups throw.
-                    double altZeta1 = ZetaGesamtListe[indexZuluftmenge];
-                    double Q1Zuluftven = QListe[indexZuluftmenge];
-                    double altZeta2 = ZetaGesamtListe[indexAbluftmenge];
-                    double Q1Abluft = QListe[indexAbluftmenge];
+                    // An air type without valves keeps its reference values at 0; they are then
+                    // never read in the second pass.
+                    double altZeta1 = indexZuluftmenge >= 0 ? ZetaGesamtListe[indexZuluftmenge] : 0d;
+                    double Q1Zuluftven = indexZuluftmenge >= 0 ? QListe[indexZuluftmenge] : 0d;
+                    double altZeta2 = indexAbluftmenge >= 0 ? ZetaGesamtListe[indexAbluftmenge] : 0d;
+                    double Q1Abluft = indexAbluftmenge >= 0 ? QListe[indexAbluftmenge] : 0d;
                     alt = 0;
 
                     // This second pass reuses the counter alt as an index into the lists filled in
-                    // the first pass. The indices line up only while every valve seen in the first
-                    // pass sits in a supply or extract room, in the same order.
+                    // the first pass. Valves in rooms of other air types are skipped but still
+                    // counted, so the indices line up with the first pass.
                     foreach (Etage e in input.gebaeudedaten.etagen) {
                         foreach (Raum r in e.raeume) {
                             if (r.lufttyp == Lufttyp.zuluft || r.lufttyp == Lufttyp.abluft) {
@@ -502,6 +502,10 @@ namespace TELLAREX.Auslegungsdaten {
                                             v.volReglerPosition = this.ermittlePositionVolumenstromReglerVEasy(zeta_diff);
                                         }
                                     }
+                                    alt++;
+                                }
+                            } else {
+                                foreach (Ventil v in r.ventile) {
                                     alt++;
                                 }
                             }
