@@ -450,6 +450,8 @@ namespace TELLAREX.Auslegungsdaten
             {
                 Etage cp = new Etage();
                 cp.gewaehlt = this.gewaehlt;
+                cp.hoehe = this.hoehe;
+                cp.stockwerk = this.stockwerk;
                 cp.etagennummer = this.etagennummer;
                 foreach(Raum a in raeume)
                 {
