@@ -76,11 +76,10 @@ namespace TELLAREX.Auslegungsdaten
                     artNrString = ArtikelNr;
                 }
 
-                // If the part before '_' is not numeric, TryParse leaves 0, the lookup for "0"
-                // finds nothing, and the next line throws. It can only succeed when the stored
-                // Artnr equals the plain integer text, with no leading zeros.
+                // The lookup compares the same text as EintragSchonVorhanden, so it finds the
+                // line that check found, also for non-numeric text or leading zeros.
                 int.TryParse(artNrString, out artnrInt);
-                tmpMd = GibMirArtikelDetail(artnrInt);
+                tmpMd = this.materialien.FirstOrDefault(m => m.Artnr == artNrString);
                 tmpMd.Anzahl += Anzahl;
             }
             else
@@ -135,7 +134,7 @@ namespace TELLAREX.Auslegungsdaten
 
         /// <summary>
         /// Sets, rather than adds to, the quantity of an existing line. This is used for quantities
-        /// the user changes by hand. Unlike the other add methods, the whole string is parsed here,
+        /// the user changes by hand. Unlike the other add methods, the whole string is compared here,
         /// so an article number containing '_' finds no line.
         /// </summary>
         public void AddEintragZuMatMengenAenderung(string ArtikelNr, int Anzahl, string mleFlag)
@@ -145,7 +144,7 @@ namespace TELLAREX.Auslegungsdaten
             {
                 int artnrInt = 0;
                 int.TryParse(ArtikelNr, out artnrInt);
-                tmpMd = GibMirArtikelDetail(artnrInt);
+                tmpMd = this.materialien.FirstOrDefault(m => m.Artnr == ArtikelNr);
 
                 tmpMd.Anzahl = Anzahl;
             }

@@ -94,6 +94,23 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
+        public void Materialliste_mitBodengitternAmRund90System_zaehltDenPlatzhalterJeVentil()
+        {
+            Projekt p = Hilfen.Einfamilienhaus();
+            p.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+            p.schlauchsystem.SchlauchID = (int)Schlauchsysteme.rund_90;
+            foreach (Raum r in p.gebaeudedaten.etagen.SelectMany(e => e.raeume).Where(r => r.lufttyp == Lufttyp.zuluft))
+            {
+                r.ventilausfuehrung = Ventilausfuehrung.bodengitter_weiß;
+            }
+            p.berechneProjekt();
+
+            p.materialliste.baueMateriallisteNeuAuf(p, jsonLG, wopl, woUeb);
+
+            Assert.True(p.materialliste.materialien.Single(m => m.Artnr == "0000000").Anzahl > 1);
+        }
+
+        [Fact]
         public void Materialliste_nenntDieArtikelnummernDesArtikelpools()
         {
             Konstante.ArtikelPoolVomProjekt = "RU";
