@@ -547,7 +547,7 @@ namespace TELLAREX.Auslegungsdaten
                     if (typ == ra.raumtyp)
                     {
                         rau = ra;
-                        break;
+                        return rau;
                     }
                 }
             }
@@ -605,7 +605,7 @@ namespace TELLAREX.Auslegungsdaten
                 //dies ist notwendig, wenn Sie in das Propril "Komponenten" wechseln und der Wert noch nicht ermittelt wurde (=0)
                 schlauchzahl = gebaeudedaten.schlauchkomponenten.schlaeucheZuluft + gebaeudedaten.schlauchkomponenten.schlaeucheAbluft;
             }
-            return (int)System.Math.Round((double)((schlauchzahl + 4) / 10));
+            return (int)System.Math.Round((double)(schlauchzahl + 4) / 10);
         }
 
         /// <summary>
@@ -1365,6 +1365,11 @@ namespace TELLAREX.Auslegungsdaten
                         string vbCrLf = "\r\n";
                         string BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit244 = woUeb.gibText(928, "Das Projekt wird auf den Deutschen Berechnungskern zurückgesetzt.");
                         string message = BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit262 + vbCrLf + vbCrLf + BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit244;
+                        MessageBox.Show(message, woUeb.gibText(348, "Info"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        berechnungskern = TELLAREX.Lüftungsgerät.Berechnungskern.de_DE;
+                        gebaeudedaten._berechnungskern = berechnungskern;
+                        calccore = new TELLAREX.Berechnungskerne.CalculationCore();
+                        calccore.berechne_nach_Norm__PROJEKT(this);
                     }
                     break;
             }
