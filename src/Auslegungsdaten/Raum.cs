@@ -956,8 +956,8 @@ namespace TELLAREX.Auslegungsdaten
 
                                         tmpVentil.nr = zaehler; zaehler++;
                                         
-                                        letztesVentil.luftmenge = (letztesVentil.luftmenge + zuFuellendesVolumen) / 2;
                                         tmpVentil.luftmenge = (letztesVentil.luftmenge + zuFuellendesVolumen) / 2;
+                                        letztesVentil.luftmenge = letztesVentil.luftmenge + zuFuellendesVolumen - tmpVentil.luftmenge;
                                         tmpVentil.anzahlSchlaeucheProVentil = 1;
                                         tmpVentil.anzahlBoegenSenkrecht = 0;
                                         tmpVentil.anzahlBoegenWaagerecht = 0;
@@ -983,8 +983,8 @@ namespace TELLAREX.Auslegungsdaten
 
                                         tmpVentil.nr = zaehler; zaehler++;
                                         
-                                        letztesVentil.luftmenge = (letztesVentil.luftmenge + zuFuellendesVolumen) / 2;
                                         tmpVentil.luftmenge = (letztesVentil.luftmenge + zuFuellendesVolumen) / 2;
+                                        letztesVentil.luftmenge = letztesVentil.luftmenge + zuFuellendesVolumen - tmpVentil.luftmenge;
                                         tmpVentil.anzahlSchlaeucheProVentil = 1;
                                         tmpVentil.anzahlBoegenSenkrecht = 0;
                                         tmpVentil.anzahlBoegenWaagerecht = 0;
@@ -1272,8 +1272,11 @@ namespace TELLAREX.Auslegungsdaten
             kopie.raumtyp = this.raumtyp;
             kopie.zuluftfaktor = this.zuluftfaktor;
             // The manual factor is passed through the clamping rules, so it is set after
-            // zuluftfaktor has been copied. This call needs this.parent to be set.
-            kopie.setzeManuellenZuluftfaktor(this.parent.Parent.IstProjektZentral(), this.zuluftfaktor_manuellgeaendert);
+            // zuluftfaktor has been copied. Without a parent the value is copied as it is.
+            if (this.parent != null && this.parent.Parent != null)
+                kopie.setzeManuellenZuluftfaktor(this.parent.Parent.IstProjektZentral(), this.zuluftfaktor_manuellgeaendert);
+            else
+                kopie.zuluftfaktor_manuellgeaendert = this.zuluftfaktor_manuellgeaendert;
             kopie.abluftmenge = this.abluftmenge;
             foreach (Ventil v in ventile)
             {
