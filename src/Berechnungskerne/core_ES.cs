@@ -36,8 +36,8 @@ namespace TELLAREX.Berechnungskerne
             // Computed before the feasibility check; zero bedrooms give 0, which later marks DIN
             // mode as not calculable.
             float minAbluftPerDefinition = ermittleMindestAbluftmengeFuerSpanien(anzahl);
-            // When no room types or bedrooms are found, nothing is calculated and room values stay
-            // as they were.
+            // When no room types or bedrooms are found, nothing is calculated and room values are
+            // set to 0 below.
             if (pruefeObSpanienKernBerechnungMoeglichIst(_tellarexProjekt)) // prüfung ob Raumtypen enthalten sind
             {
                 // Only these bases go room by room; the Spanish DIN branch scales the whole
@@ -95,8 +95,8 @@ namespace TELLAREX.Berechnungskerne
             }
             else
             {
-                // Sets the flag to false, so rooms keep their values and are not zeroed.
-                _berechnungNichtMoeglich = false;
+                // Sets the flag to true, so rooms are zeroed below.
+                _berechnungNichtMoeglich = true;
             }
 
             // falls keine Berechnung möglich fallen dort alle Räume einfach auf 0
