@@ -126,6 +126,7 @@ namespace TELLAREX
             tabelleText.WidthPercentage = 100;
             tabelleText.SpacingAfter = 25;
             tabelleText.AddCell(Zelle_AlignLinks(WoUeb.gibText(541,"Aufstellungsort") + ": " + EnumHelper.GetUebersetzungsText((Enum)this.Tellarex.geraetedaten.aufstellung), schwarzeSchrift(12), dokumentTabellenRaenderSichtbar));
+            doc.Add(tabelleText);
             
             // -------------------------- Grafik laden und anhängen
             
