@@ -265,6 +265,7 @@ namespace TELLAREX
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_300_Exc_300);
                     break;
                 case Grundgeraet.TELLAREX_400_Excellent:
+                case Grundgeraet.TELLAREX_400_Excellent_Enthalpie:
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_400_Exc_050);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_300_Exc_175);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_400_Exc_400);
