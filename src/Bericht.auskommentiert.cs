@@ -436,7 +436,7 @@ namespace TELLAREX
                                             tab.AddCell(Zelle_AlignMitte_RowSpan2("50x140", schwarzeSchrift(FONTSIZE), mitRahmen, 34f));
                                             break;
                                         default:
-                                            tab.AddCell(dummyLeerMitRahmen);
+                                            tab.AddCell(Zelle_AlignMitte_RowSpan2("", schwarzeSchrift(FONTSIZE), mitRahmen, 34f));
                                             break;
                                     }
 
