@@ -76,11 +76,11 @@ namespace TELLAREX
                             testGetStr += woUeb.gibText(idattributes[i].Id, "") + " ";
                         }
                     else
-                        testGetStr = woUeb.gibText(idattributes[0].Id, descAttr.Description);
+                        testGetStr = woUeb.gibText(idattributes[0].Id, descAttr != null ? descAttr.Description : field.Name);
                 }
                 // nur wenn der übersetzte Text(testGetStr) nicht leer ist
                 if (testGetStr != "") // wenn der aktuelle Wert mit beschreibung übereinstimmt, wird der value geliefert
-                    if (testGetStr.Equals(beschreibung) || descAttr.Description.Equals(beschreibung))
+                    if (testGetStr.Equals(beschreibung) || (descAttr != null && descAttr.Description.Equals(beschreibung)))
                         return (int)field.GetValue(null);
                         
             }
