@@ -148,7 +148,8 @@ namespace TELLAREX
                         if (actCtrl.HasChildren == true)
                         {
                             actCtrl = actCtrl.Controls[ctrl];
-                            found = true;
+                            found = actCtrl != null;
+                            if (!found) { break; }
                         }
                         else
                         {
