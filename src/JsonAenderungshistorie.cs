@@ -99,7 +99,8 @@ namespace TELLAREX
                             {
                                 int iZbIdx = -1;
                                 iZbIdx = ZubListAusDatei.FindIndex(x => x.sNr == ahDet.alteArtNr);
-                                ZubListAusDatei.RemoveAt(iZbIdx);
+                                if (iZbIdx > -1)
+                                    ZubListAusDatei.RemoveAt(iZbIdx);
                                 break;
                             }
                         case "Einfügen":
@@ -278,7 +279,7 @@ namespace TELLAREX
                         {
                             AendHistDetail ahDetOld = new AendHistDetail();
                             ahDetOld.alteArtNr = TopParent.alteArtNr;
-                            ahDetOld.neueArtNr = ahIn.alteArtNr;
+                            ahDetOld.neueArtNr = ahIn.neueArtNr;
                             ahDetOld.SplittenIn = "";
                             ahDetOld.Option = ahIn.Option;
                             ahDetOld.GueltigAb = ahIn.GueltigAb;
