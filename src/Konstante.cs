@@ -96,7 +96,7 @@ namespace TELLAREX
         public const string cc_pp45 = "PushPull-45";
         public const string cc_pp45rc = "PushPull-45-RC";
         public const string cc_pp30 = "PushPull-30";
-        public const string cc_pp30rc = "PushPull-45-RC";
+        public const string cc_pp30rc = "PushPull-30-RC";
         public const string cc_ppAbLv = "FWL-PP-ABLV";
         public const string cc_ppEaMf = "EasyAir MixFan";
         public const string cc_SchlauchFlach = "Flachkanalsystem Excellent TELLAREX";
