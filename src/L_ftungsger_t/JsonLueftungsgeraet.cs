@@ -1747,6 +1747,7 @@ namespace TELLAREX.Lüftungsgerät
                                 {
                                     iExpL = VolumenstoemeFuerSelektierteBaugroesse.Count - 1;
                                     sReturnLbl = ErlaubteGroessereBaugroessen[ErlaubteGroessereBaugroessen.Count - 1];
+                                    break;
                                 }
                                 else
                                 {
