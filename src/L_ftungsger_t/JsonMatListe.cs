@@ -53,12 +53,11 @@ namespace TELLAREX.Lüftungsgerät
             }
             else
             {
-                int Indexbestimmung = GibIndexZuEintrag(mleIN);
+                int Indexbestimmung = this.MatListe.First(e => e.Artnr == mleIN.Artnr).Index;
                 MatListenEintrag bestimmung = GibEintragZuIndex(Indexbestimmung);
 
-                // The check looks for the accessory's own article number in the owner list. A
-                // match at position 0 counts as not found, so an owner can end up listed twice.
-                if ((bestimmung.MussZubehoerFuer.IndexOf(mleIN.Artnr) < 1) && (mleIN.MussZubehoerFuer != ""))
+                // The check looks for the new owner in the owner list, so an owner is added only once.
+                if ((bestimmung.MussZubehoerFuer.IndexOf(mleIN.MussZubehoerFuer) < 0) && (mleIN.MussZubehoerFuer != ""))
                 {
                     if (bestimmung.MussZubehoerFuer == "")
                     {
