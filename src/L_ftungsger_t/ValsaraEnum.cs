@@ -194,10 +194,10 @@ namespace TELLAREX.Lüftungsgerät
         [System.Xml.Serialization.XmlEnum("PushPull-30"), System.ComponentModel.Description("PushPull-30"), TextId(1022)]
         pp30 = 13,
         /// <summary>
-        /// pp30rc uses the same XmlEnum name "PushPull-45-RC" as pp45rc. XmlSerializer cannot map
-        /// one name to two members, so serializing this enum fails.
+        /// pp30rc uses its own XmlEnum name "PushPull-30-RC", distinct from pp45rc. XmlSerializer cannot map
+        /// one name to two members, so the names must stay unique.
         /// </summary>
-        [System.Xml.Serialization.XmlEnum("PushPull-45-RC"), System.ComponentModel.Description("PushPull-45-RC"), TextId(1023)]
+        [System.Xml.Serialization.XmlEnum("PushPull-30-RC"), System.ComponentModel.Description("PushPull-30-RC"), TextId(1023)]
         pp30rc = 14,
 
         [System.Xml.Serialization.XmlEnum("GARDEDEX-PP-ABLV"), System.ComponentModel.Description("GARDEDEX-PP-ABLV"), TextId(1026)]

@@ -51,6 +51,7 @@ namespace TELLAREX.Tests
         public void Speichern_undOeffnenBeimStart_behaeltRaeumeUndLuftmengen()
         {
             frm_00_Main main = StarteMitHaus("Haus Speichern");
+            main.Projekt.gebaeudedaten.etagen.SelectMany(e => e.raeume).First().pushpullGeraet = new PushPull { grundgeraet = Anschlussvariante.pp30rc };
             string datei = Path.Combine(Path.GetTempPath(), "tellarex_test_projekt.xml");
             Assert.True(main.speichereProjekt(datei));
 
@@ -62,6 +63,7 @@ namespace TELLAREX.Tests
             Assert.Equal(vorher.Select(r => r.raumtyp), nachher.Select(r => r.raumtyp));
             Assert.Equal(vorher.Select(r => r.luftmengeDesRaumes), nachher.Select(r => r.luftmengeDesRaumes));
             Assert.Equal((int)Schlauchsysteme.rund_75, geoeffnet.Projekt.schlauchsystem.SchlauchID);
+            Assert.Equal(Anschlussvariante.pp30rc, nachher[0].pushpullGeraet.grundgeraet);
             Assert.False(geoeffnet.Projekt.modifiziert);
         }
 
