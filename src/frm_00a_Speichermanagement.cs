@@ -255,7 +255,7 @@ namespace TELLAREX
 
         private void rbEinstellungenImArbeitsverzeichnis_Click(object sender, EventArgs e)
         {
-            DialogResult ret = MessageBox.Show(WoUeb.gibText(760, @"Lokale Einstellungen wirklich verwerfen?"), WoUeb.gibText(761, @"Fortfahren?"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult ret = MessageBox.Show(WoUeb != null ? WoUeb.gibText(760, @"Lokale Einstellungen wirklich verwerfen?") : @"Lokale Einstellungen wirklich verwerfen?", WoUeb != null ? WoUeb.gibText(761, @"Fortfahren?") : @"Fortfahren?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (ret == DialogResult.Yes)
             {
                 //delete file in Eigenen Dateien
