@@ -66,6 +66,7 @@ namespace TELLAREX {
         }
 
         void LadeUebersetzungen() {
+            if(woUebersetzung == null) return;
             gbProjektdaten.Text = woUebersetzung.gibText(355, "Projektdaten");
             lblProjektbezeichnung.Text = woUebersetzung.gibText(394, "Projektbezeichnung") + ":";
             lblProjektnummer.Text = woUebersetzung.gibText(395, "Projektnummer") + ":";
@@ -321,7 +322,7 @@ namespace TELLAREX {
         }
 
         private void btnOeffnen1_Click(object sender, EventArgs e) {
-            openDia.Title = woUebersetzung.gibText(359, "Laden");
+            openDia.Title = woUebersetzung != null ? woUebersetzung.gibText(359, "Laden") : "Laden";
             // This drops the previous choice, so the dialog does not open on the last file name.
             openDia.FileName = "";
             // The first filter entry combines both formats and is shown by default.
