@@ -603,13 +603,13 @@ namespace TELLAREX
             if (this.aktEtage != null)
             {
                 // Grid rows and aktEtage.raeume share indexes. A row at or beyond the end of the
-                // list is the entry row, so a new room is created and appended, which puts it at
-                // that index when rows are filled in order.
+                // list is the entry row, so once a type is set a new room is created and appended,
+                // which puts it at that index when rows are filled in order.
                 if (this.aktEtage.raeume.Count > row)
                 {
                     this.aktRaum = this.aktEtage.raeume[row];
                 }
-                else
+                else if (this.dataGrid[col, row].EditedFormattedValue.ToString() != "")
                 {
                     this.aktRaum = new Raum(this.aktEtage);
                     // A new room starts with the floor height as its room height.
@@ -680,7 +680,14 @@ namespace TELLAREX
                     case (int)RaumdatenGrid.raumTyp:                        
                         // verwalteRaum must run first. It selects or creates aktRaum and stores
                         // the new type that the following steps read.
+                        Raum vorherRaum = (this.aktEtage != null && this.aktEtage.raeume.Count > e.RowIndex) ? this.aktEtage.raeume[e.RowIndex] : null;
+                        Raumtyp vorherTyp = (vorherRaum != null) ? vorherRaum.raumtyp : default(Raumtyp);
                         this.verwalteRaum(e);
+                        if (this.aktEtage == null || this.aktEtage.raeume.Count <= e.RowIndex
+                            || (vorherRaum != null && vorherRaum.raumtyp == vorherTyp))
+                        {
+                            break;
+                        }
                         // A type change discards the room's previous units. The unit list is
                         // cleared, the push-pull unit is replaced by the standard one for the
                         // type, and its airflows are then adjusted. The adjusting call relies on
@@ -727,7 +734,13 @@ namespace TELLAREX
                             {
                                 if (this.meinProjekt != null)
                                 {
-                                    this.aktRaum.raumbezeichnung = this.dataGrid[e.ColumnIndex, e.RowIndex].Value.ToString().Trim();
+                                    string tempBezeichnung = this.dataGrid[e.ColumnIndex, e.RowIndex].Value.ToString().Trim();
+                                    string tempZusatz = (this.aktRaum.raumbezeichnungZusatz ?? "").Trim();
+                                    if (tempZusatz.Length > 0 && tempBezeichnung.EndsWith(tempZusatz))
+                                    {
+                                        tempBezeichnung = tempBezeichnung.Substring(0, tempBezeichnung.Length - tempZusatz.Length).Trim();
+                                    }
+                                    this.aktRaum.raumbezeichnung = tempBezeichnung;
                                 }
                                 else
                                 {
