@@ -45,9 +45,9 @@ namespace TELLAREX
 
         private void initialisieren()
         {
-            double ua = _meineEtage.getHoehe() * 100f;
             if (_meineEtage != null)
             {
+                double ua = _meineEtage.getHoehe() * 100f;
                 if (ua >= _min && ua <= _max)
                 {
                     bar_Hoehe.Value = (int)ua;
@@ -62,8 +62,7 @@ namespace TELLAREX
             }
             else
             {
-                _meineEtage.setHoehe((float)2.2);
-                bar_Hoehe.Value = (int)(_meineEtage.getHoehe() * 100f);
+                bar_Hoehe.Value = 220;
             }
             
             double ul = bar_Hoehe.Value / 100.0;
@@ -119,10 +118,15 @@ namespace TELLAREX
             {
                 ueWert += "0";
             }
-            uh = (int.Parse(ueWert) / 100.0f);
+            int ucm = int.Parse(ueWert);
+            uh = (ucm / 100.0f);
 
            
-            _meineEtage.setHoehe(uh);
+            if (_meineEtage != null && ucm >= _min && ucm <= _max)
+            {
+                _meineEtage.setHoehe(uh);
+                bar_Hoehe.Value = ucm;
+            }
 
 
         }
