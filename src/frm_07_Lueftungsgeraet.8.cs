@@ -548,9 +548,9 @@ namespace TELLAREX
                             }
 
                             // Coming from ppAbLv or from no unit, there was no outer cover, so a
-                            // plastic cover is set. This runs after the branch above and overrides
-                            // its value.
-                            if (altesGG == Anschlussvariante.ppAbLv || altesGG == Anschlussvariante.ohne)
+                            // plastic cover is set, unless the new variant is ppAbLv itself.
+                            if ((altesGG == Anschlussvariante.ppAbLv || altesGG == Anschlussvariante.ohne)
+                                && aktRaum.pushpullGeraet.grundgeraet != Anschlussvariante.ppAbLv)
                             {
                                 aktRaum.pushpullGeraet.aussenabdeckung = PP_Abdeckung.kunststoff;
                             }
@@ -707,7 +707,7 @@ namespace TELLAREX
 
                     if (entfernen)
                     {
-                        if (r.Equals(aktRaum))
+                        if (r.Equals(aktRaum) && r.tellarexDs.Count > 0)
                         {
                             belueftetesProzent -= r.anteilVonGesamtflaeche;
                         }
