@@ -140,7 +140,10 @@ namespace TELLAREX
             LufteinstellungenClearen();
 
             // Runs last, once the controls exist and the translation object has been stored.
-            LadeUebersetzungen();
+            if (this.woUebersetzung != null)
+            {
+                LadeUebersetzungen();
+            }
         }
 
         // Lädt Übersetzungen
