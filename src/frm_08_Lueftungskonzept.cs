@@ -194,8 +194,8 @@ namespace TELLAREX
         public void neu()
         {          
             // Only resets the button, the heat exchanger hint and the infiltration row. Group
-            // boxes and rows hidden by the passeViewAn_* methods stay hidden until another
-            // passeViewAn_* call shows them.
+            // boxes and rows hidden by the passeViewAn_* methods stay hidden until
+            // projektdatenAktualisieren or another passeViewAn_* call shows them.
             initialisieren();
         }
 
@@ -334,6 +334,12 @@ namespace TELLAREX
                     passeViewAn_CWLD70();
                 else if (meineGeraetedaten.IstGrundgeraet(Lüftungsgerät.Grundgeraet.PushPull))
                     passeViewAn_PushPull();              
+                else
+                {
+                    this.b_ventilatorkennlinie.Visible = true;
+                    this.gb_Ventilatoren.Visible = true;
+                    this.gb_Waermetauscher.Visible = true;
+                }
 
                 // The hint label is a child of gb_Waermetauscher, so it stays off screen whenever
                 // passeViewAn_CWLD70 or passeViewAn_PushPull has hidden that group box.
