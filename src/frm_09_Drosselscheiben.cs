@@ -616,12 +616,14 @@ namespace TELLAREX
                 {
                     if (system == System_Primaer)
                     {
+                        v.schlauchlaenge = Math.Min(v.schlauchlaenge, maxSchlauchlaenge_inkl_toleranz);
                         float korrigierteSchlauchlaenge = maxSchlauchlaenge_inkl_toleranz - v.schlauchlaenge;
                         v.sekundaerSchlauchlaenge = korrigierteSchlauchlaenge;
                         return v.schlauchlaenge;
                     }
                     else if (system == System_Sekundaer)
                     {
+                        v.sekundaerSchlauchlaenge = Math.Min(v.sekundaerSchlauchlaenge, maxSchlauchlaenge_inkl_toleranz);
                         float korrigierteSchlauchlaenge = maxSchlauchlaenge_inkl_toleranz - v.sekundaerSchlauchlaenge;
                         v.schlauchlaenge = korrigierteSchlauchlaenge;
                         return v.sekundaerSchlauchlaenge;
