@@ -140,8 +140,10 @@ namespace TELLAREX
       dataGrid.Rows.Clear();
 
       lblGesamtpreis.Text = "";
-      // Index 0 means one unit. The selection handler does nothing while no material list is set.
+      // Index 0 means one unit. The selection handler is detached while the index is reset.
+      cbAnzahlMultiflat.SelectedIndexChanged -= cbAnzahlMultiflat_SelectedIndexChanged;
       cbAnzahlMultiflat.SelectedIndex = 0;
+      cbAnzahlMultiflat.SelectedIndexChanged += cbAnzahlMultiflat_SelectedIndexChanged;
 
       GeneralMethods.setTableDefaultStyle(dataGrid);
     }
@@ -247,6 +249,8 @@ namespace TELLAREX
         // fix für Russland Ende
         else
         {
+          cbInbetriebnahme.Visible = true;
+          lblIbtnPreis.Visible = true;
           cbInbetriebnahme.SelectedIndex = ibtnInt;
         }
 
@@ -656,8 +660,20 @@ namespace TELLAREX
     {
       int row = e.RowIndex;
 
-      // The grid row index is used directly as the index into the material list.
-      aktArtikel = meineMaterialliste.materialien[row];
+      // The grid row index counts only articles shown in the grid, those without "_" in the number.
+      int z = -1;
+      foreach (MaterialDetail md in meineMaterialliste.materialien)
+      {
+        if (md.Artnr.IndexOf("_") < 0)
+        {
+          z++;
+          if (z == row)
+          {
+            aktArtikel = md;
+            break;
+          }
+        }
+      }
     }
 
 
@@ -685,7 +701,10 @@ namespace TELLAREX
               if (aktArtikel != null)
               {
                 int änderung = -1;
-                int.TryParse(änderungString, out änderung);
+                if (!int.TryParse(änderungString, out änderung))
+                {
+                  änderung = -1;
+                }
 
                 aktArtikel.Anzahl_Variabel = änderung;
 
