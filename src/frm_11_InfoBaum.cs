@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Net;
 using System.Windows.Forms;
 using TELLAREX.Properties;
 
@@ -55,6 +56,10 @@ namespace TELLAREX
 
         private void initKacheln()
         {
+            if (woUebersetzung == null)
+            {
+                return;
+            }
             lblOeffnenIm.Text = woUebersetzung.gibText(1040, "Dokumente öffnen im:");
             lblChrome.Text = woUebersetzung.gibText(1032, "Google Chrome");
             lblFirefox.Text = woUebersetzung.gibText(1033, "Firefox");
@@ -123,7 +128,7 @@ namespace TELLAREX
                 {
                     GeneralMethods.runCMDCommand(Konstante.ARBEITSVERZEICHNIS + "\\pdf\\" + tag);
                 }
-                else if (File.Exists("http://docs.nordwind.example/klima/update/pdfcwl/" + tag))
+                else if (onlineDokumentVorhanden("http://docs.nordwind.example/klima/update/pdfcwl/" + tag))
                 {
                     new Process
                     {
@@ -180,6 +185,23 @@ namespace TELLAREX
                         }
                     }.Start();
                 }
+            }
+        }
+
+        private static bool onlineDokumentVorhanden(string url)
+        {
+            try
+            {
+                HttpWebRequest anfrage = (HttpWebRequest)WebRequest.Create(url);
+                anfrage.Method = "HEAD";
+                using (HttpWebResponse antwort = (HttpWebResponse)anfrage.GetResponse())
+                {
+                    return antwort.StatusCode == HttpStatusCode.OK;
+                }
+            }
+            catch (WebException)
+            {
+                return false;
             }
         }
 
