@@ -1289,11 +1289,10 @@ namespace TELLAREX
                             }
                         }
 
-                        // Continues only once the file exists, checking once per second.
-                        while (!System.IO.File.Exists(Konstante.PfadZuEigeneDateienTELLAREXInkscape + @"\" + meineSVGs[i].name))
+                        // Continues only when the file exists. Otherwise no preview is shown.
+                        if (!System.IO.File.Exists(Konstante.PfadZuEigeneDateienTELLAREXInkscape + @"\" + meineSVGs[i].name))
                         {
-                            //wartet in Endlosschleife
-                            Thread.Sleep(1000);
+                            break;
                         }
 
                         string pfad = meinProjekt.baueTmpPNGFile(meineSVGs[i]);
