@@ -70,7 +70,7 @@ namespace TELLAREX
         public frm_14_FoxitPdfReader(QuadaRo woue)
         {
             this.InitializeComponent();
-            // A null argument leaves woUebersetzung unset, and LadeUebersetzungen then needs it.
+            // A null argument leaves woUebersetzung unset, and LadeUebersetzungen then keeps the designer texts.
             if (woue != null)
             {
                 woUebersetzung = woue;
@@ -98,8 +98,12 @@ namespace TELLAREX
 
         private void LadeUebersetzungen()
         {
-            // Requires woUebersetzung to be non-null. The designer texts stay in place only until
-            // this runs.
+            // Without woUebersetzung the designer texts stay in place; otherwise they stay only
+            // until this runs.
+            if (this.woUebersetzung == null)
+            {
+                return;
+            }
             this.lblFoxitHeader.Text = this.woUebersetzung.gibText(999999, "Verlegevorschlag mit Foxit Reader");
             this.lblFoxit.Text = this.woUebersetzung.gibText(999999, "Foxit Reader");
             this.lblfoxitInfo1.Text = "- " + this.woUebersetzung.gibText(999999, "Anfügen von Etagen- bzw. Gesamthausplänen an das Dokument");
