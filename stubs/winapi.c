@@ -10,7 +10,7 @@
  * The code builds paths with backslashes, which Mono's MONO_IOMAP does not touch in native
  * code: backslashes become slashes and a leading drive letter "X:" is dropped.
  *
- * user32 SendMessage (src/L_ftungsger_t/JsonLueftungsgeraet.cs, TVM_SETITEM to hide tree
+ * user32 SendMessage (src/Lüftungsgerät/JsonLueftungsgeraet.cs, TVM_SETITEM to hide tree
  * checkboxes): does nothing and returns 0.
  */
 #include <stdio.h>
