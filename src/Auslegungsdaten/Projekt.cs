@@ -1361,10 +1361,10 @@ namespace TELLAREX.Auslegungsdaten
                     calccore.berechne_nach_Norm__PROJEKT(this);
                     if (calccore._BerechnungNichtMoeglich)
                     {
-                        string BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit262 = woUeb.gibText(927, "Berechnung nicht möglich! Kein Schlafraum im Projekt gefunden!");
+                        string meldungKeinSchlafraum = woUeb.gibText(927, "Berechnung nicht möglich! Kein Schlafraum im Projekt gefunden!");
                         string vbCrLf = "\r\n";
-                        string BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit244 = woUeb.gibText(928, "Das Projekt wird auf den Deutschen Berechnungskern zurückgesetzt.");
-                        string message = BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit262 + vbCrLf + vbCrLf + BelriZo_Resources_Dialoge_MessageTELLAREX_Foxit244;
+                        string meldungDeutscherKern = woUeb.gibText(928, "Das Projekt wird auf den Deutschen Berechnungskern zurückgesetzt.");
+                        string message = meldungKeinSchlafraum + vbCrLf + vbCrLf + meldungDeutscherKern;
                         MessageBox.Show(message, woUeb.gibText(348, "Info"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         berechnungskern = TELLAREX.Lüftungsgerät.Berechnungskern.de_DE;
                         gebaeudedaten._berechnungskern = berechnungskern;
