@@ -65,7 +65,6 @@ namespace TELLAREX.Auslegungsdaten
             MaterialDetail tmpMd = null;
             if (EintragSchonVorhanden(ArtikelNr.ToString()))
             {
-                int artnrInt = 0;
                 string artNrString = "";
                 if(ArtikelNr.IndexOf('_')>=0)
                 {
@@ -78,7 +77,6 @@ namespace TELLAREX.Auslegungsdaten
 
                 // The lookup compares the same text as EintragSchonVorhanden, so it finds the
                 // line that check found, also for non-numeric text or leading zeros.
-                int.TryParse(artNrString, out artnrInt);
                 tmpMd = this.materialien.FirstOrDefault(m => m.Artnr == artNrString);
                 tmpMd.Anzahl += Anzahl;
             }
@@ -142,8 +140,6 @@ namespace TELLAREX.Auslegungsdaten
             MaterialDetail tmpMd = null;
             if (EintragSchonVorhanden(ArtikelNr.ToString()))
             {
-                int artnrInt = 0;
-                int.TryParse(ArtikelNr, out artnrInt);
                 tmpMd = this.materialien.FirstOrDefault(m => m.Artnr == ArtikelNr);
 
                 tmpMd.Anzahl = Anzahl;
