@@ -53,8 +53,7 @@ namespace TELLAREX.Lüftungsgerät
             }
             else
             {
-                int Indexbestimmung = this.MatListe.First(e => e.Artnr == mleIN.Artnr).Index;
-                MatListenEintrag bestimmung = GibEintragZuIndex(Indexbestimmung);
+                MatListenEintrag bestimmung = this.MatListe.First(e => e.Artnr == mleIN.Artnr);
 
                 // The check looks for the new owner in the owner list, so an owner is added only once.
                 if ((bestimmung.MussZubehoerFuer.IndexOf(mleIN.MussZubehoerFuer) < 0) && (mleIN.MussZubehoerFuer != ""))
