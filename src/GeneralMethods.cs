@@ -48,13 +48,14 @@ namespace TELLAREX
         }
 
         /// <summary>
-        /// A null filename starts nothing. Other start failures from Process.Start reach the
-        /// caller.
+        /// A null filename starts nothing and returns null. Other start failures from Process.Start
+        /// reach the caller; the started process is returned so the caller can wait for its end.
         /// </summary>
-        public static void runCMDCommand(string filename, string args)
+        public static Process runCMDCommand(string filename, string args)
         {
             if (filename != null)
-                Process.Start(filename, args);
+                return Process.Start(filename, args);
+            return null;
         }
 
         /// <summary>

@@ -694,14 +694,11 @@ namespace TELLAREX
                     meineSVGs.Add(neuerInkscapeDatensatz);
                 }
 
-                // The import runs in timed steps after the dialog: preferences are swapped at
-                // once, conversion runs at 500 ms, the user's preferences come back at 1000 ms,
-                // and the converted file is read into the slot at 1500 ms. These delays are the
-                // only thing that orders the steps.
+                // The import runs after the dialog: preferences are swapped at once, conversion
+                // starts at 500 ms, and once the converter has ended the user's preferences come
+                // back and the converted file is read into the slot.
                 aktiviereTellarexPreferenceFile();
-                GeneralMethods.runVoidMethodeAfterDelay(500, konvertiere);
-                GeneralMethods.runVoidMethodeAfterDelay(1000, deaktiviereTellarexPreferenceFile);
-                GeneralMethods.runVoidMethodeAfterDelay(1500, schreibeSVGDateienInTELLAREXDatei);
+                GeneralMethods.runVoidMethodeAfterDelay(500, () => { konvertiere(); deaktiviereTellarexPreferenceFile(); schreibeSVGDateienInTELLAREXDatei(); });
             }
         }
 
@@ -835,7 +832,7 @@ namespace TELLAREX
         /// <summary>
         /// Converts the selected file into the editor folder under the name built by
         /// wandelPfadDatenNameInInkscapeTellarexUm. This call uses the project's inkscapePfad, while
-        /// editing uses eigenpfad.
+        /// editing uses eigenpfad. It returns once the converter has ended.
         /// </summary>
         void konvertiere()
         {
@@ -854,7 +851,8 @@ namespace TELLAREX
                 {
                     Directory.CreateDirectory(Konstante.PfadZuEigeneDateienTELLAREXInkscape);
                 }
-                GeneralMethods.runCMDCommand(meinProjekt.inkscapePfad, parameter);
+                Process konverter = GeneralMethods.runCMDCommand(meinProjekt.inkscapePfad, parameter);
+                if (konverter != null) konverter.WaitForExit();
             }
             else
             {
@@ -1296,6 +1294,11 @@ namespace TELLAREX
                         }
 
                         string pfad = meinProjekt.baueTmpPNGFile(meineSVGs[i]);
+                        // The converter can end without an image; then no preview is shown either.
+                        if (!System.IO.File.Exists(pfad))
+                        {
+                            break;
+                        }
                         // Eleven steps of 250 ms (0, 10, … 100) give about 2.75 s of progress
                         // display, all after the PNG has been built. The steps match the progress
                         // bar's default range of 0 to 100.

@@ -1908,6 +1908,7 @@ namespace TELLAREX.Auslegungsdaten
         {
             string PngDataZiel = "";
             string cmdtxt = "";
+            System.Diagnostics.Process konverter = null;
             
             // The Inkscape path is resolved once and then reused.
             if (inkscapePfad == null)
@@ -1932,17 +1933,19 @@ namespace TELLAREX.Auslegungsdaten
                 string svgName = dok.name == null ? null : dok.name.Replace("\"", "");
                 cmdtxt = "\"" + Konstante.PfadZuEigeneDateienTELLAREXInkscape + "\\" + svgName + "\" -e \"" + PngDataZiel.Replace("\"", "") + "\"";
                 if (log != null) log.addLog("-- -- [id=" + dok.id + "] converting \"" + dok.name + "\" to \"" + Path.GetFileName(PngDataZiel) + "\"", false);
-                GeneralMethods.runCMDCommand(inkscapePfad, cmdtxt);
+                konverter = GeneralMethods.runCMDCommand(inkscapePfad, cmdtxt);
                 if (log != null) log.addLog("-- -- [id=" + dok.id + "] CMD triggered", false);
             }
 
             // This polls until the PNG exists, is longer than zero bytes and can be opened with
             // FileShare.None. An exclusive open only succeeds once Inkscape has released the file,
             // so a half-written image is not returned. Any IO exception during a probe just counts
-            // as "not ready yet".
+            // as "not ready yet". Once the converter has ended (or none was started) without a
+            // ready PNG, the wait ends and the path of the missing image is returned.
             bool wait = true;
             while (wait)
             {
+                bool beendet = konverter == null || konverter.HasExited;
                 try
                 {
                     if (File.Exists(PngDataZiel))
@@ -1963,6 +1966,8 @@ namespace TELLAREX.Auslegungsdaten
                 {
                     wait = true;
                 }
+                if (wait && beendet) break;
+                if (wait) System.Threading.Thread.Sleep(50);
             }
 
             if (log != null) log.addLog("-- -- [id=" + dok.id + "] converted", false);

@@ -28,6 +28,11 @@ namespace TELLAREX.Tests
             Assert.True(export.Wait(180000), "Inkscape hat kein PNG geschrieben");
             Assert.EndsWith("tmp.itext_P3.png", export.Result);
             Assert.True(new FileInfo(export.Result.Replace('\\', '/')).Length > 0);
+
+            // Eine Zeichnung, die Inkscape nicht lesen kann: der Export endet ohne Bild.
+            Task<string> fehlt = Task.Run(() => projekt.baueTmpPNGFile(new InkScapeSVGData(4, "fehlt.tellarex.svg")));
+            Assert.True(fehlt.Wait(180000), "Der Export wartet weiter");
+            Assert.False(File.Exists(fehlt.Result.Replace('\\', '/')));
         }
 
         [Fact]
