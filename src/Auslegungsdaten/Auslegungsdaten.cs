@@ -261,17 +261,17 @@ namespace TELLAREX.Auslegungsdaten
         }
 
         /// <summary>
-        /// With a new Gebaeudedaten the counters are reset before summing. Without one, the stored
-        /// building is summed again on top of the existing totals, so repeated calls accumulate.
-        /// Nothing is counted if no building was ever set.
+        /// A new Gebaeudedaten replaces the stored one; without one, the stored building is
+        /// counted again. The counters are reset before summing, so repeated calls give the same
+        /// totals. Nothing is counted if no building was ever set.
         /// </summary>
         public void berechneFuerGesamtProjekt(Gebaeudedaten daten = null)
         {
             if (daten != null)
             {
                 gebaeudedaten = daten;
-                komponentenClear();
             }
+            komponentenClear();
             if (gebaeudedaten != null)
             {
                 foreach (Etage etage in gebaeudedaten.etagen)

@@ -296,24 +296,26 @@ namespace TELLAREX.Auslegungsdaten {
         }
 
         /// <summary>
-        /// Unlike the other helpers, this returns a bare zeta, not a pressure. Pairs not listed
-        /// here, including identical primary and secondary systems, give 0.
+        /// Despite its name, this returns a pressure loss in Pa, taken at the primary hose with the
+        /// flow of one primary hose, as the distributor adapters are. Pairs not listed here,
+        /// including identical primary and secondary systems, give 0.
         /// </summary>
-        private float ermittle_ZetaWinkeladapter(Schlauchsysteme primaer, int anzahlPrimaer, Schlauchsysteme sekundaer, int anzahlSekundaer) {
+        private float ermittle_ZetaWinkeladapter(Schlauchsysteme primaer, int anzahlPrimaer, Schlauchsysteme sekundaer, int anzahlSekundaer, float luftmenge) {
             float adapterZeta = 0f;
+            float Q_Primaer = anzahlPrimaer == 1 ? luftmenge : luftmenge / 2f;
             if (primaer != Schlauchsysteme.undef && sekundaer != Schlauchsysteme.undef) {
                 switch (primaer) {
                     case Schlauchsysteme.rund_75:
                         switch (sekundaer) {
                             case Schlauchsysteme.flach_100:
-                                adapterZeta = getZeta(Zeta.winkel_rund75_auf_flach100);
+                                adapterZeta = berechne_DeltaPKomponente(getZeta(Zeta.winkel_rund75_auf_flach100), rund75_flaeche, Q_Primaer);
                                 break;
 
                             case Schlauchsysteme.flach_140:
                                 if (anzahlPrimaer == 1) {
-                                    adapterZeta = getZeta(Zeta.winkel_1xRund75_auf_flach140);
+                                    adapterZeta = berechne_DeltaPKomponente(getZeta(Zeta.winkel_1xRund75_auf_flach140), rund75_flaeche, Q_Primaer);
                                 } else {
-                                    adapterZeta = getZeta(Zeta.winkel_2xRund75_auf_flach140);
+                                    adapterZeta = berechne_DeltaPKomponente(getZeta(Zeta.winkel_2xRund75_auf_flach140), rund75_flaeche, Q_Primaer);
                                 }
                                 break;
                         }
@@ -321,16 +323,16 @@ namespace TELLAREX.Auslegungsdaten {
 
                     case Schlauchsysteme.flach_100:
                         if (sekundaer == Schlauchsysteme.rund_75) {
-                            adapterZeta = getZeta(Zeta.winkel_flach100_auf_rund75);
+                            adapterZeta = berechne_DeltaPKomponente(getZeta(Zeta.winkel_flach100_auf_rund75), flach100_flaeche, Q_Primaer);
                         }
                         break;
 
                     case Schlauchsysteme.flach_140:
                         if (sekundaer == Schlauchsysteme.rund_75) {
                             if (anzahlSekundaer == 1) {
-                                adapterZeta = getZeta(Zeta.winkel_flach140_auf_1xRund75);
+                                adapterZeta = berechne_DeltaPKomponente(getZeta(Zeta.winkel_flach140_auf_1xRund75), flach140_flaeche, Q_Primaer);
                             } else {
-                                adapterZeta = getZeta(Zeta.winkel_flach140_auf_2xRund75);
+                                adapterZeta = berechne_DeltaPKomponente(getZeta(Zeta.winkel_flach140_auf_2xRund75), flach140_flaeche, Q_Primaer);
                             }
                         }
                         break;
@@ -389,7 +391,7 @@ namespace TELLAREX.Auslegungsdaten {
                                 deltaP_zeta_winkeladapter = 0;
                                 if (primaer != Schlauchsysteme.rund_90) {
                                     deltaP_zeta_winkeladapter = 0;
-                                    deltaP_zeta_winkeladapter = this.ermittle_ZetaWinkeladapter(primaer, v.anzahlSchlaeucheProVentil, sekundaer, v.sekundaerAnzSchlaeucheProVentil);
+                                    deltaP_zeta_winkeladapter = this.ermittle_ZetaWinkeladapter(primaer, v.anzahlSchlaeucheProVentil, sekundaer, v.sekundaerAnzSchlaeucheProVentil, v.luftmenge);
                                 }
                                 deltaP_zeta_anschlussteil = 0;
                                 // The connection piece sits at the end of the hose that reaches

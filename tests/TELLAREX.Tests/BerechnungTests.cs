@@ -44,5 +44,40 @@ namespace TELLAREX.Tests
             Assert.Equal(42, p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == Raumtyp.wohnzimmer).pushpullGeraet.maxVolStromFuerAnzeige);
             Assert.Equal(1, p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == Raumtyp.schlafzimmer).pushpullGeraet.anzahl);
         }
+
+        [Fact]
+        public void Schlauchkomponenten_ohneNeueGebaeudedatenGezaehlt_bleibenGleich()
+        {
+            Projekt p = Hilfen.Einfamilienhaus();
+            p.schlauchsystem = new SchlauchDetails("DN75", false, (int)Schlauchsysteme.rund_75);
+            p.berechneProjekt();
+            int zuluft = p.gebaeudedaten.schlauchkomponenten.schlaeucheZuluft;
+
+            p.gebaeudedaten.schlauchkomponenten.berechneFuerGesamtProjekt();
+
+            Assert.True(zuluft > 0);
+            Assert.Equal(zuluft, p.gebaeudedaten.schlauchkomponenten.schlaeucheZuluft);
+        }
+
+        [Fact]
+        public void Drosselscheiben_rechnenDenWinkeladapterAlsDruckverlust()
+        {
+            Projekt p = Hilfen.Einfamilienhaus();
+            p.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
+            p.schlauchsystem = new SchlauchDetails("DN75", false, (int)Schlauchsysteme.rund_75);
+            p.berechneProjekt();
+            foreach (Ventil v in p.gebaeudedaten.etagen.SelectMany(e => e.raeume).SelectMany(r => r.ventile)) v.schlauchlaenge = 5;
+            Ventil ventil = p.gebaeudedaten.etagen.SelectMany(e => e.raeume).First(r => r.raumtyp == Raumtyp.wohnzimmer).ventile[0];
+            ventil.luftmenge = 60;
+            ventil.anzahlSchlaeucheProVentil = 1;
+            ventil.winkeladapter = Winkeladapter._DN75_auf_50x100;
+            ventil.ermittleSekundaeresSchlauchsystemAnhandPrimaeremSchlauchsystem();
+            ventil.sekundaerSchlauchlaenge = 5;
+
+            new Drosselscheibenberechnung().BerechnungDurchfuehren(p);
+
+            // Winkeladapter DN75 auf 50x100 (ζ 2,38) bei 60 m³/h im DN75-Schlauch: 2,38 · 1,2041 / 2 · 5,34² ≈ 41 Pa, nicht 2,38.
+            Assert.Equal(172, ventil.deltaP);
+        }
     }
 }
