@@ -267,13 +267,13 @@ namespace TELLAREX
                 case Grundgeraet.TELLAREX_400_Excellent:
                 case Grundgeraet.TELLAREX_400_Excellent_Enthalpie:
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_400_Exc_050);
-                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_300_Exc_175);
+                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_400_Exc_225);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_400_Exc_400);
                     break;
                 case Grundgeraet.TELLAREX_F_150_Excellent:
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_F_150_Exc_050);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_F_150_Exc_105);
-                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_400_Exc_400);
+                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_F_150_Exc_150);
                     break;
                 case Grundgeraet.TELLAREX_F_200_Excellent:
                     // This model gets three undef entries so the list still has three items and
@@ -285,7 +285,7 @@ namespace TELLAREX
                 case Grundgeraet.TELLAREX_F_300_Excellent:
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_F_300_Exc_050);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_F_300_Exc_175);
-                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_300_Exc_300);
+                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_F_300_Exc_300);
                     break;
                 case Grundgeraet.TELLAREX_T_300_Excellent:
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_T_300_Exc_050);
@@ -305,7 +305,7 @@ namespace TELLAREX
                     break;
                 case Grundgeraet.TELLAREX_2_400:
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_400_050);
-                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_325_225);
+                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_400_280);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_400_400);
                     break;
                 case Grundgeraet.TELLAREX_2_450:
@@ -314,9 +314,9 @@ namespace TELLAREX
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_450_450);
                     break;
                 case Grundgeraet.TELLAREX_2_600:
-                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_450_075);
+                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_600_100);
                     listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_600_420);
-                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_T_300_Exc_300);
+                    listWaermebereitstellungsgrad.Add(WaermebereitstellungsGrad.TELLAREX_2_600_600);
                     break;
             }
             // States 1 to 3 index the three ratings filled in above, in order; zustand 1 reads

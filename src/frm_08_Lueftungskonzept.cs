@@ -527,23 +527,23 @@ namespace TELLAREX
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_400_Excellent:
                                 wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_400_Exc_050;
-                                wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_300_Exc_175;
+                                wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_400_Exc_225;
                                 wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_400_Exc_400;
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_F_150_Excellent:
                                 wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_150_Exc_050;
                                 wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_150_Exc_105;
-                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_400_Exc_400;
+                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_150_Exc_150;
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_F_200_Excellent:
-                                wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_180_Exc_050;
-                                wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_180_Exc_115;
-                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_180_Exc_180;
+                                wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_200_Exc_050;
+                                wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_200_Exc_125;
+                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_200_Exc_200;
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_F_300_Excellent:
                                 wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_300_Exc_050;
                                 wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_300_Exc_175;
-                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_300_Exc_300;
+                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_F_300_Exc_300;
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_T_300_Excellent:
                                 wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_T_300_Exc_050;
@@ -563,7 +563,7 @@ namespace TELLAREX
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_2_400:
                                 wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_400_050;
-                                wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_325_225;
+                                wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_400_280;
                                 wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_400_400;
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_2_450:
@@ -572,9 +572,9 @@ namespace TELLAREX
                                 wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_450_450;
                                 break;
                             case Lüftungsgerät.Grundgeraet.TELLAREX_2_600:
-                                wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_450_075;
+                                wbg1 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_600_100;
                                 wbg2 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_600_420;
-                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_T_300_Exc_300;
+                                wbg3 = Lüftungsgerät.WaermebereitstellungsGrad.TELLAREX_2_600_600;
                                 break;
                             // Units not listed here keep undef for all three air states. The
                             // labels below then show whatever the enum helpers return for undef.

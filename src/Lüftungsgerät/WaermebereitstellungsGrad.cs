@@ -3,10 +3,10 @@ using System.ComponentModel;
 namespace TELLAREX.Lüftungsgerät
 {
     /// <summary>
-    /// The value is not a percentage or a size. Several members share a value, both inside the list
-    /// and with the TELLAREX_180 members, and such members are the same value at runtime. ToString,
-    /// Enum.GetName and a Description lookup by name may therefore return any one of them. Only the
-    /// Description text tells the heat recovery level of a member.
+    /// The value is not a percentage or a size: its hundreds give the heat recovery percentage and
+    /// its last two digits keep the members apart. Each member has a value of its own, so ToString
+    /// and a Description lookup by name find that member. Only the Description text tells the air
+    /// flow of a member.
     /// </summary>
     public enum WaermebereitstellungsGrad
     {
@@ -26,7 +26,7 @@ namespace TELLAREX.Lüftungsgerät
         [Description("50")]
         TELLAREX_400_Exc_050 = 9301,
         [Description("225")]
-        TELLAREX_400_Exc_225 = 8502,
+        TELLAREX_400_Exc_225 = 8512,
         [Description("400")]
         TELLAREX_400_Exc_400 = 8103,
         [Description("50")]
@@ -34,23 +34,19 @@ namespace TELLAREX.Lüftungsgerät
         [Description("105")]
         TELLAREX_F_150_Exc_105 = 8102,
         [Description("150")]
-        TELLAREX_F_150_Exc_150 = 8103,
-        /// <summary>
-        /// These three values equal those of the TELLAREX_180 members. An enum cast from a stored number
-        /// cannot tell the two units apart.
-        /// </summary>
+        TELLAREX_F_150_Exc_150 = 8113,
         [Description("50")]
-        TELLAREX_F_200_Exc_050 = 1,
-        [Description("105")]
-        TELLAREX_F_200_Exc_125 = 2,
+        TELLAREX_F_200_Exc_050 = 11,
+        [Description("125")]
+        TELLAREX_F_200_Exc_125 = 12,
         [Description("200")]
-        TELLAREX_F_200_Exc_200 = 3,
+        TELLAREX_F_200_Exc_200 = 13,
         [Description("50")]
         TELLAREX_F_300_Exc_050 = 9601,
         [Description("175")]
         TELLAREX_F_300_Exc_175 = 8602,
         [Description("300")]
-        TELLAREX_F_300_Exc_300 = 8203,
+        TELLAREX_F_300_Exc_300 = 8213,
         [Description("50")]
         TELLAREX_T_300_Exc_050 = 8601,
         [Description("210")]
@@ -72,7 +68,7 @@ namespace TELLAREX.Lüftungsgerät
         [Description("50")]
         TELLAREX_2_400_050 = 9901,
         [Description("280")]
-        TELLAREX_2_400_280 = 9302,
+        TELLAREX_2_400_280 = 9312,
         [Description("400")]
         TELLAREX_2_400_400 = 9103,
         [Description("75")]
@@ -82,11 +78,11 @@ namespace TELLAREX.Lüftungsgerät
         [Description("450")]
         TELLAREX_2_450_450 = 9403,
         [Description("100")]
-        TELLAREX_2_600_100 = 9701,
+        TELLAREX_2_600_100 = 9711,
         [Description("420")]
         TELLAREX_2_600_420 = 9402,
         [Description("600")]
-        TELLAREX_2_600_600 = 9303,
+        TELLAREX_2_600_600 = 9313,
         [Description("50")]
         TELLAREX_D_70_050 = 7901,
     }

@@ -40,6 +40,21 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
+        public void Lueftungskonzept_nenntDieLuftzustaendeDesGeraets()
+        {
+            frm_00_Main main = HauptfensterTests.StarteMitHaus("Haus Konzept");
+            main.Projekt.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_600);
+            main.Show();
+            main.zeigeSeite(8);
+
+            Form seite = main.gibSeite(8);
+            Assert.StartsWith("Luftzustand 1 (100 m³/h)", seite.Controls.Find("lb_waermewirkungsgrad_1", true).Single().Text);
+            Assert.StartsWith("Luftzustand 3 (600 m³/h)", seite.Controls.Find("lb_waermewirkungsgrad_3", true).Single().Text);
+            Assert.Equal("93 %", seite.Controls.Find("lblWert_Waermewirkungsgrad3", true).Single().Text);
+            main.Dispose();
+        }
+
+        [Fact]
         public void Raumseite_einmalBestaetigteEingaben_erreichenDenRaum()
         {
             frm_00_Main main = HauptfensterTests.Starte();
