@@ -13,6 +13,21 @@ namespace TELLAREX
         {
         }
 
+        /// <summary>
+        /// A value's own separators (";", "|", "+") and line breaks are written as %-codes, and "%"
+        /// itself as %25, so the value reads back whole. An older file reads as before unless its
+        /// text holds one of these codes.
+        /// </summary>
+        private static string maskiere(string wert)
+        {
+            return wert.Replace("%", "%25").Replace(";", "%3B").Replace("|", "%7C").Replace("+", "%2B").Replace("\r", "%0D").Replace("\n", "%0A");
+        }
+
+        private static string demaskiere(string wert)
+        {
+            return wert.Replace("%3B", ";").Replace("%7C", "|").Replace("%2B", "+").Replace("%0D", "\r").Replace("%0A", "\n").Replace("%25", "%");
+        }
+
         internal static void ControlsAusgeben(StreamWriter output, Control myControl, string prefix)
         {
             foreach (Control ctrl in myControl.Controls)
@@ -58,7 +73,7 @@ namespace TELLAREX
                                         output.Write(";");
                                         output.Write("ENTER");
                                         output.Write(";");
-                                        output.Write(((TextBox)ctrl).Text);
+                                        output.Write(maskiere(((TextBox)ctrl).Text));
                                         break;
                                     case "System.Windows.Forms.CheckBox":
                                         output.Write(";");
@@ -94,7 +109,7 @@ namespace TELLAREX
                                             for (int k = 0; k < dgv.ColumnCount; k++)
                                             {
                                                 if (dgv[k, j].Value != null)
-                                                    output.Write(dgv[k, j].Value.ToString());
+                                                    output.Write(maskiere(dgv[k, j].Value.ToString()));
                                                 else
                                                     output.Write("NULL");
 
@@ -165,7 +180,7 @@ namespace TELLAREX
                             switch (items[1])
                             {
                                 case "System.Windows.Forms.TextBox":
-                                    ((TextBox)actCtrl).Text = items[3];
+                                    ((TextBox)actCtrl).Text = demaskiere(items[3]);
                                     break;
                                 case "System.Windows.Forms.Button":
                                     if (items[3].Equals("True"))
@@ -225,13 +240,13 @@ namespace TELLAREX
                                                         dgv.CurrentCell = dgv[k, j];
                                                         dgv.CurrentCell.ReadOnly = false;
                                                         dgv.BeginEdit(true);
-                                                        dgv.CurrentCell.Value = columns[k];
+                                                        dgv.CurrentCell.Value = demaskiere(columns[k]);
                                                         dgv.RefreshEdit();
                                                         dgv.EndEdit(DataGridViewDataErrorContexts.Parsing);
                                                         // end of Workaround
                                                     }
                                                     else
-                                                        dgv[k, j].Value = columns[k];
+                                                        dgv[k, j].Value = demaskiere(columns[k]);
                                                 }
                                             }
                                             Application.DoEvents();

@@ -146,7 +146,7 @@ namespace TELLAREX.Tests
             frm_00_Main main = Starte();
             Form seite = main.gibSeite(1);
             TextBox feld = seite.Controls.Find("edProjektbezeichnung", true).OfType<TextBox>().First();
-            feld.Text = "Aufgezeichnet";
+            feld.Text = "Aufgezeichnet; Bad+WC | 100 %";
             string datei = Path.Combine(Path.GetTempPath(), "tellarex_test_eingaben.txt");
             using (StreamWriter writer = new StreamWriter(datei, false, Encoding.Default))
             {
@@ -156,7 +156,7 @@ namespace TELLAREX.Tests
 
             FormHelper.ControldatenEinlesen(datei, seite);
 
-            Assert.Equal("Aufgezeichnet", feld.Text);
+            Assert.Equal("Aufgezeichnet; Bad+WC | 100 %", feld.Text);
         }
     }
 }
