@@ -1557,8 +1557,8 @@ namespace TELLAREX.Auslegungsdaten
         // Neuere Erfassung nach Raumtyp
         private void schritt_03_KanalsystemJeVentil(Raum raum, Schlauchsysteme system, float laenge, int anzSenk, int anzWaage, int anzSchlaeuche, bool mitVentilanchluss, bool mitAdapter, string flag, bool neuerLuftverteiler, Winkeladapter winkeladapt=Winkeladapter.undef)
         {
-            // Placeholder article number; it is added as a line if no case sets it, for example
-            // round 90 with a floor grille.
+            // Placeholder article number; while no case sets it (round 90 with a floor grille has
+            // no connection part), no line is added for it.
             string tmpNr = "0000000";
             int anzHelp = 0;
 
@@ -1631,7 +1631,7 @@ namespace TELLAREX.Auslegungsdaten
                             break;
                     }
                 }
-                AddEintragZuMatListe(tmpNr, tmpNr, 1, flag);
+                if (tmpNr != "0000000") AddEintragZuMatListe(tmpNr, tmpNr, 1, flag);
             }
 
 
@@ -1860,7 +1860,7 @@ namespace TELLAREX.Auslegungsdaten
                 }
 
             }
-            AddEintragZuMatListe(tmpNr, tmpNr, anz, flag);
+            if (tmpNr != "0000000") AddEintragZuMatListe(tmpNr, tmpNr, anz, flag);
 
             // Ventile
             int anzHelp = 0;

@@ -94,7 +94,7 @@ namespace TELLAREX.Tests
         }
 
         [Fact]
-        public void Materialliste_mitBodengitternAmRund90System_zaehltDenPlatzhalterJeVentil()
+        public void Materialliste_mitBodengitternAmRund90System_nimmtKeinenPlatzhalterAuf()
         {
             Projekt p = Hilfen.Einfamilienhaus();
             p.geraetedaten.SetzeGrundgeraet(Grundgeraet.TELLAREX_2_325);
@@ -107,7 +107,8 @@ namespace TELLAREX.Tests
 
             p.materialliste.baueMateriallisteNeuAuf(p, jsonLG, wopl, woUeb);
 
-            Assert.True(p.materialliste.materialien.Single(m => m.Artnr == "0000000").Anzahl > 1);
+            // Für Bodengitter am DN90-System gibt es kein Anschlussteil.
+            Assert.DoesNotContain(p.materialliste.materialien, m => m.Artnr == "0000000");
         }
 
         [Fact]
