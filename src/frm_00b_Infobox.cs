@@ -61,7 +61,7 @@ namespace TELLAREX
             if (VarHvH)
             {
                 //******HvH******
-                LinkUpdate.Text = "http://updates.example/Klima/update/TELLAREX40HvHSetup.exe";
+                LinkUpdate.Text = "https://updates.example/Klima/update/TELLAREX40HvHSetup.exe";
                 LinkUpdate.Links.Add(0, LinkUpdate.Text.Length, LinkUpdate.Text);
                 lblLink.Text = LinkUpdate.Text;
             }

@@ -19,11 +19,11 @@ namespace TELLAREX
 
             if (VarHvH) //Aktualisierung für das HvH
             {
-                cwlsetup = "http://updates.example/Klima/update/TELLAREX40HvHSetup.exe";
+                cwlsetup = "https://updates.example/Klima/update/TELLAREX40HvHSetup.exe";
             }
             else
             {
-                cwlsetup = GeneralMethods.GetPrivateProfileString("Admin", "UpdateURL", "http://updates.example/Klima/update/TELLAREX40Aktualisierung.exe", AppDomain.CurrentDomain.BaseDirectory + "BelriZo.ini");
+                cwlsetup = GeneralMethods.GetPrivateProfileString("Admin", "UpdateURL", "https://updates.example/Klima/update/TELLAREX40Aktualisierung.exe", AppDomain.CurrentDomain.BaseDirectory + "BelriZo.ini");
             }
 
         

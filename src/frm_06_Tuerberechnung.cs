@@ -47,7 +47,7 @@ namespace TELLAREX
         {
             InitializeComponent();
             initialisieren();
-            // A null translator is not stored, but LadeUebersetzungen is still called.
+            // A null translator is not stored; the headers then keep their designer texts.
             if (woue != null)
             {
                 woUebersetzung = woue;
@@ -59,6 +59,7 @@ namespace TELLAREX
         {
             // Each header is looked up by text id with a German fallback. Units are appended
             // outside the translation.
+            if (woUebersetzung == null) return;
             dataGrid_Nr.HeaderText = woUebersetzung.gibText(438, "Nr.");
             dataGrid_Raumtyp.HeaderText = woUebersetzung.gibText(439, "Raumtyp");
             dataGrid_Luftstrom.HeaderText = woUebersetzung.gibText(466, "Luftstrom") + " [m³/h]";

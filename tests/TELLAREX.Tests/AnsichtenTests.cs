@@ -114,6 +114,7 @@ namespace TELLAREX.Tests
                 new frm_00b_Infobox(false, projekt, ueb),
                 new frm_00c_Fehler(ueb),
                 new frm_00d_Aktualisierung(false, ueb),
+                new frm_06_Tuerberechnung(null),
                 new frm_00e_Erststart(),
                 new frm_03a_AnzahlTeilraeume(ueb),
                 new frm_03b_HoeheFestlegen(ueb, projekt.gebaeudedaten.etagen[1]),
@@ -126,6 +127,7 @@ namespace TELLAREX.Tests
                 Assert.True(dialog.ClientSize.Width > 100, dialog.Name);
                 dialog.Dispose();
             }
+            Assert.StartsWith("https://", new frm_00d_Aktualisierung(true, ueb).Controls.Find("linkL_Update", true).Single().Text);
         }
     }
 }
